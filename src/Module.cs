@@ -1,0 +1,68 @@
+using System;
+
+// static module
+// ReSharper disable once CheckNamespace
+internal static class Module
+{
+    /// <summary>
+    /// Any value other than 2, 4, 6, 9 or 11 gives 31, including 0 and values above 12, so callers
+    /// must check the month range first.
+    /// </summary>
+    internal static uint DaysInMonth(uint month)
+    {
+        switch (month)
+        {
+        case 4:
+        case 6:
+        case 9:
+        case 11:
+            return 30u;
+
+        case 2:
+            return 28u;
+        }
+
+        return 31u;
+    }
+
+    /// <summary>
+    /// Throws on a month outside 1 to 12 or a day outside the month. February allows 28 days, so
+    /// day 29 of month 2 throws in every year.
+    /// </summary>
+    internal static void ValidateMonthDay(uint month, uint day)
+    {
+        if (month >= 1u && month <= 12u)
+        {
+            if (day < 1u)
+                throw new ArgumentOutOfRangeException("Day is invalid; cannot be less than 1.");
+
+            // This repeats the table in DaysInMonth, so both must change together.
+            uint days; // determines number of days for month set
+
+            switch (month)
+            {
+            case 4:
+            case 6:
+            case 9:
+            case 11:
+                days = 30u;
+                break;
+
+            case 2:
+                days = 28u;
+                break;
+
+            default:
+                days = 31u;
+                break;
+            }
+
+            if (day > days)
+                throw new ArgumentOutOfRangeException("Day is invalid; cannot be greater than number of days in month.");
+        }
+        else
+        {
+            throw new ArgumentOutOfRangeException("Month is invalid.");
+        }
+    }
+};
