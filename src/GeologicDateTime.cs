@@ -74,7 +74,7 @@ namespace Privizo.Interop.ProxyLib
         /// <param name="second">The second of the min</param>
         public GeologicDateTime(Int64 year, UInt32 month, UInt32 day, UInt32 hour, UInt32 minute, UInt32 second)
         {
-            Global.AssertValidMonthDay (month, day);
+            Module.ValidateMonthDay (month, day);
             // Years at or below zero are moved up by whole 400-year cycles so the year handed to
             // ConvertToRataDie is positive and fits a UInt32. The same number of cycles is then
             // taken off in days. Example: year -1 becomes 399 less one cycle; year -400 becomes
@@ -107,7 +107,7 @@ namespace Privizo.Interop.ProxyLib
         /// </summary>
         public GeologicDateTime(Int64 year, UInt32 month, UInt32 day)
         {
-            Global.AssertValidMonthDay (month, day);
+            Module.ValidateMonthDay (month, day);
 
             Int64 Swapped = year;
 
@@ -194,6 +194,33 @@ namespace Privizo.Interop.ProxyLib
             Result = new GeologicDateTime(Year,Months,Days);
 
             return Result;
+        }
+
+
+
+
+        /// <summary>
+        /// Converts a date on the proleptic Gregorian calendar into its RataDie day number, with
+        /// 0001-01-01 as day 1; the inverse of ConvertFromRataDieTicks. Example: 0001-03-01 gives 60.
+        /// </summary>
+        /// <param name="year">The year, 1 or above.</param>
+        /// <param name="month">The month number, 1 to 12.</param>
+        /// <param name="day">The day of the month.</param>
+        /// <returns>The RataDie day number.</returns>
+        private static Int64 ConvertToRataDie (UInt32 year, UInt32 month, UInt32 day)
+        {
+            Int64 PreviousYears = (Int64)year - 1;
+            Int64 Days = PreviousYears * 365 + PreviousYears / 4 - PreviousYears / 100 + PreviousYears / 400;
+
+            // Days before the 1st of each month in a common year; a leap day counts from March on.
+            Int64[] DaysBeforeMonth = { 0, 31, 59, 90, 120, 151, 181, 212, 243, 273, 304, 334 };
+            Days += DaysBeforeMonth[month - 1] + day;
+
+            bool Leap = year % 4 == 0 && (year % 100 != 0 || year % 400 == 0);
+            if (Leap && month > 2)
+                ++Days;
+
+            return Days;
         }
 
 

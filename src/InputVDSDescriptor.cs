@@ -1,11 +1,9 @@
 using System;
 using System.Linq;
 using System.Text;
-using Privizo.Util;
 using System.Text;
 using System.Linq;
 using System.Runtime.InteropServices;
-using Privizo.Util;
 
 namespace Privizo.Interop.ProxyLib {
   #region Struct: InputVDSDescriptor

@@ -1,10 +1,8 @@
 using System;
 using System.Linq;
 using System.Text;
-using Privizo.Util;
 using System.Text;
 using System.Runtime.InteropServices;
-using Privizo.Util;
 
 namespace Privizo.Interop.ProxyLib {
   /// <summary>A range of inclusive integer values - [Min..Max]</summary>

@@ -97,6 +97,16 @@ namespace Privizo { namespace Interop { namespace ProxyLib
             return !op_Equality(ref lhs, ref rhs);
         }
 
+        public static bool operator ==(FullObjectHandle lhs, FullObjectHandle rhs)
+        {
+            return op_Equality(ref lhs, ref rhs);
+        }
+
+        public static bool operator !=(FullObjectHandle lhs, FullObjectHandle rhs)
+        {
+            return op_Inequality(ref lhs, ref rhs);
+        }
+
         /// <summary>
         /// The thread ID comes first and is joined with an underscore, so thread 3 and object 42
         /// give "3_42".

@@ -1,0 +1,9 @@
+namespace Privizo.Interop.ProxyLib
+{
+	/// <summary>
+	/// Enum type InputPropertyDescriptorPropertyType. Its members are defined by the engine; none is named here.
+	/// </summary>
+	public enum InputPropertyDescriptorPropertyType
+	{
+	}
+}
