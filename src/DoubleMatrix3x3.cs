@@ -104,7 +104,7 @@ namespace Privizo.Interop.ProxyLib
 			DoubleVector3 z = mat.X.CrossProduct(mat.Y).Normalize();
 			mat.Z = z;
 
-			DoubleVector3 normY = mat.X.CrossProduct(mat.Z);
+			DoubleVector3 normY = mat.Z.CrossProduct(mat.X);
 			mat.Y = normY;
 
 			return mat;

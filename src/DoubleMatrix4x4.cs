@@ -259,9 +259,9 @@ namespace Privizo.Interop.ProxyLib
       o.Y = this.Z.Y;
       o.Z = this.Z.Z;
 
-      r.Normalize();
-      u.Normalize();
-      o.Normalize();
+      r = r.Normalize();
+      u = u.Normalize();
+      o = o.Normalize();
 
       m3 = new DoubleMatrix3x3(r, u, o);
 

@@ -98,8 +98,8 @@ namespace Privizo.Interop.ProxyLib {
         }
 
         /// <summary>
-        /// Returns a copy with X and Y normalized, then Z = normalized X × Y, then Y = X × Z so Y
-        /// is perpendicular to both. X and Y must not be parallel, or X × Y is zero and Z has no
+        /// Returns a copy with X and Y normalized, then Z = normalized X × Y, then Y = Z × X so Y
+        /// is perpendicular to both and the axes stay right-handed. X and Y must not be parallel, or X × Y is zero and Z has no
         /// direction.
         /// </summary>
         public FloatMatrix3x3 Normalize() {
@@ -115,7 +115,7 @@ namespace Privizo.Interop.ProxyLib {
             // rebuilt next, so the incoming Y only decides the direction of Z.
             r1 = m.X.CrossProduct(m.Y).Normalize();
             m.Z = r1;
-            r1 = m.X.CrossProduct(m.Z);
+            r1 = m.Z.CrossProduct(m.X);
             m.Y = r1;
             return m;
         }

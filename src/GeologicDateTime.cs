@@ -190,8 +190,12 @@ namespace Privizo.Interop.ProxyLib
             UInt32 Year = 0;
 
             // The day number becomes ticks at midnight, so the result never carries a time of day.
-            ConvertFromRataDieTicks(rataDieTime * 8640000 - 8640000, ref Year, ref Months, ref Days);
-            Result = new GeologicDateTime(Year,Months,Days);
+            // Ticks before year 1 are shifted by whole cycles into the positive range first, and
+            // the same cycles are taken off the year.
+            Int64 Ticks = rataDieTime * 8640000 - 8640000;
+            Int64 Shifted = ShiftTimeIntoRange(Ticks);
+            ConvertFromRataDieTicks(Shifted, ref Year, ref Months, ref Days);
+            Result = new GeologicDateTime(Year - (Shifted - Ticks) / 1262278080000 * 400, Months, Days);
 
             return Result;
         }
@@ -360,8 +364,12 @@ namespace Privizo.Interop.ProxyLib
 
         public Int64 GetRataDieTime()
         {
-            // Example: Time 0 gives day 1 and Time 8640000 gives day 2.
-            return Time / 8640000 + 1;
+            // Example: Time 0 gives day 1 and Time 8640000 gives day 2. Division truncates toward
+            // zero, so a time after midnight before year 1 is taken down to its own day.
+            Int64 Days = Time / 8640000;
+            if (Time % 8640000 < 0)
+                --Days;
+            return Days + 1;
         }
 
         #region Object Methods
@@ -852,8 +860,9 @@ namespace Privizo.Interop.ProxyLib
                     Year + delta,
                     (UInt32)Month, (UInt32)DayOfMonth, (UInt32)Hour, (UInt32)Minute, (UInt32)Second);
 
-                // Re-adds the centiseconds, which the component constructor cannot take.
-                Result.Time += Time % 100;
+                // Re-adds the centiseconds, which the component constructor cannot take, as the
+                // date's own 0..99 value; Time % 100 is negative before year 1.
+                Result.Time += Millisecond / 10;
 
                 return Result;
             }
@@ -913,7 +922,7 @@ namespace Privizo.Interop.ProxyLib
                 GeologicDateTime Result = new GeologicDateTime(NewYear, (UInt32)NewMonth,
                     (UInt32)NewDay, (UInt32)YearChange.Hour, (UInt32)YearChange.Minute, (UInt32)YearChange.Second);
 
-                Result.Time += YearChange.Time % 100;
+                Result.Time += YearChange.Millisecond / 10;
 
                 return Result;
             }

@@ -26,8 +26,8 @@ internal static class Module
     }
 
     /// <summary>
-    /// Throws on a month outside 1 to 12 or a day outside the month. February allows 28 days, so
-    /// day 29 of month 2 throws in every year.
+    /// Throws on a month outside 1 to 12 or a day outside the month. No year is known here, so
+    /// February allows 29 days.
     /// </summary>
     internal static void ValidateMonthDay(uint month, uint day)
     {
@@ -36,7 +36,7 @@ internal static class Module
             if (day < 1u)
                 throw new ArgumentOutOfRangeException("Day is invalid; cannot be less than 1.");
 
-            // This repeats the table in DaysInMonth, so both must change together.
+            // The table of DaysInMonth, but for February's leap day.
             uint days; // determines number of days for month set
 
             switch (month)
@@ -49,7 +49,7 @@ internal static class Module
                 break;
 
             case 2:
-                days = 28u;
+                days = 29u;
                 break;
 
             default:

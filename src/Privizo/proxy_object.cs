@@ -85,10 +85,7 @@ namespace Privizo { namespace Interop { namespace ProxyLib
         public static bool
         op_Equality(ref FullObjectHandle lhs, ref FullObjectHandle rhs)
         {
-            bool result = rhs.ThreadID != 0 && lhs.ScopedID == rhs.ScopedID;
-            lhs.ThreadID = result ? 1 : 0;
-
-            return result;
+            return lhs.ThreadID == rhs.ThreadID && lhs.ScopedID == rhs.ScopedID;
         }
 
         public static bool
