@@ -19,5 +19,10 @@ namespace Privizo.Interop.ProxyLib.Tests
         public override long ScopedID { get { return scopedID; } }
 
         public override long ThreadID { get { return threadID; } }
+
+        public override string ToString()
+        {
+            return "Proxy " + threadID + "_" + scopedID;
+        }
     }
 }
