@@ -136,5 +136,58 @@ namespace Privizo.Interop.ProxyLib.Tests
             Assert.True(Math.IsDarnCloseToZero(0.000001f));
             Assert.False(Math.IsDarnCloseToZero(0.000002f));
         }
+            [Fact]
+        public void AtTheGimbalAnglesAlphaTakesTheWholeTurn()
+        {
+            double alpha = 0, beta = 0, gamma = 0;
+
+            // With beta = pi/2 only alpha - gamma survives; with -pi/2, alpha + gamma.
+            Assert.False(DoubleMatrix3x3.FromEulerAngles(0.5, System.Math.PI / 2, 0.2).GetEulerAngles(ref alpha, ref beta, ref gamma));
+            AssertNear(0.3, alpha);
+            AssertNear(System.Math.PI / 2, beta);
+            Assert.Equal(0.0, gamma);
+            Assert.False(DoubleMatrix3x3.FromEulerAngles(0.5, -System.Math.PI / 2, 0.2).GetEulerAngles(ref alpha, ref beta, ref gamma));
+            AssertNear(0.7, alpha);
+            AssertNear(-System.Math.PI / 2, beta);
+
+            float a = 0, b = 0, c = 0;
+            Assert.False(FloatMatrix3x3.FromEulerAngles(0.5f, (float)(System.Math.PI / 2), 0.2f).GetEulerAngles(ref a, ref b, ref c));
+            Assert.Equal(0.3f, a, 5);
+            Assert.Equal((float)(System.Math.PI / 2), b, 5);
+            Assert.Equal(0.0f, c);
+            Assert.False(FloatMatrix3x3.FromEulerAngles(0.5f, -(float)(System.Math.PI / 2), 0.2f).GetEulerAngles(ref a, ref b, ref c));
+            Assert.Equal(0.7f, a, 5);
+            Assert.Equal(-(float)(System.Math.PI / 2), b, 5);
+        }
+
+        [Fact]
+        public void DoubleMatrixColumnsMultiplyAVector()
+        {
+            var matrix = new DoubleMatrix3x3(1, 2, 3, 4, 5, 6, 7, 8, 10);
+
+            // 1 * (1,2,3) + 1 * (4,5,6) + 2 * (7,8,10)
+            Assert.Equal(V(19, 23, 29), matrix.MultiplyWithMatrix(V(1, 1, 2)));
+            Assert.Equal(-3.0, matrix.Determinant());
+            Assert.Equal(new DoubleMatrix3x3(1, 4, 7, 2, 5, 8, 3, 6, 10), matrix.Transpose());
+
+            // A quarter turn about Z, then one about X: X goes to Y, then Y goes to Z.
+            var aboutZ = new DoubleMatrix3x3(0, 1, 0, -1, 0, 0, 0, 0, 1);
+            var aboutX = new DoubleMatrix3x3(1, 0, 0, 0, 0, 1, 0, -1, 0);
+            Assert.Equal(V(0, 0, 1), aboutZ.Multiply(aboutX).MultiplyWithMatrix(V(1, 0, 0)));
+            Assert.Equal(V(0, 1, 0), aboutX.Multiply(aboutZ).MultiplyWithMatrix(V(1, 0, 0)));
+        }
+
+        [Fact]
+        public void TheAxesOfAFourByFourMatrixComeBackAsUnitVectors()
+        {
+            var matrix = new DoubleMatrix4x4(0, 3, 0, 0, -4, 0, 0, 0, 0, 0, 5, 0, 1, 2, 3, 1);
+
+            Assert.Equal(V(0, 1, 0), matrix.GetRightVector());
+            Assert.Equal(V(-1, 0, 0), matrix.GetUpVector());
+            Assert.Equal(V(0, 0, 1), matrix.GetOutVector());
+            // A direction ignores the translation, a point takes it.
+            Assert.Equal(new DoubleVector4(0, 3, 0, 0), matrix.MultiplyWithMatrix(new DoubleVector4(1, 0, 0, 0)));
+            Assert.Equal(new DoubleVector4(1, 5, 3, 1), matrix.MultiplyWithMatrix(new DoubleVector4(1, 0, 0, 1)));
+        }
     }
 }

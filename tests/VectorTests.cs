@@ -345,5 +345,20 @@ namespace Privizo.Interop.ProxyLib.Tests
             Assert.True(new BoolVector4(false, false, false, true) != new BoolVector4(false, false, true, true));
             Assert.True(new BoolVector4(true, true, true, true).Equals(new BoolVector4(true, true, true, true)));
         }
+            [Fact]
+        public void IntVector3ComparesEveryComponent()
+        {
+            var v = new IntVector3 { X = 1, Y = 2, Z = 3 };
+
+            Assert.True(v == new IntVector3 { X = 1, Y = 2, Z = 3 });
+            Assert.True(v != new IntVector3 { X = 1, Y = 2, Z = 4 });
+            Assert.True(v != new IntVector3 { X = 0, Y = 2, Z = 3 });
+            Assert.True(v != new IntVector3 { X = 1, Y = 0, Z = 3 });
+            Assert.True(v.Equals((object)new IntVector3 { X = 1, Y = 2, Z = 3 }));
+            Assert.False(v.Equals((object)new UIntVector3(1, 2, 3)));
+            Assert.Equal(new IntVector3 { X = 1, Y = 2, Z = 3 }.GetHashCode(), v.GetHashCode());
+            Assert.NotEqual(new IntVector3 { X = 3, Y = 2, Z = 1 }.GetHashCode(), v.GetHashCode());
+            Assert.Equal("{X=1, Y=2, Z=3}", v.ToString());
+        }
     }
 }
