@@ -99,8 +99,8 @@ namespace Privizo.Interop.ProxyLib {
 
         /// <summary>
         /// Returns a copy with X and Y normalized, then Z = normalized X × Y, then Y = Z × X so Y
-        /// is perpendicular to both and the axes stay right-handed. X and Y must not be parallel, or X × Y is zero and Z has no
-        /// direction.
+        /// is perpendicular to both and the axes stay right-handed. X and Y must not be parallel,
+        /// or X × Y is zero and Z has no direction.
         /// </summary>
         public FloatMatrix3x3 Normalize() {
             FloatVector3 r3 = default(FloatVector3);

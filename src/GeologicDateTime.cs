@@ -205,7 +205,8 @@ namespace Privizo.Interop.ProxyLib
 
         /// <summary>
         /// Converts a date on the proleptic Gregorian calendar into its RataDie day number, with
-        /// 0001-01-01 as day 1; the inverse of ConvertFromRataDieTicks. Example: 0001-03-01 gives 60.
+        /// 0001-01-01 as day 1; the inverse of ConvertFromRataDieTicks. Example: 0001-03-01 gives
+        /// 60.
         /// </summary>
         /// <param name="year">The year, 1 or above.</param>
         /// <param name="month">The month number, 1 to 12.</param>
