@@ -204,6 +204,11 @@ namespace Privizo.Interop.ProxyLib
 
 
         /// <summary>
+        /// Days before the 1st of each month in a common year; a leap day counts from March on.
+        /// </summary>
+        private static readonly Int64[] DaysBeforeMonth = { 0, 31, 59, 90, 120, 151, 181, 212, 243, 273, 304, 334 };
+
+        /// <summary>
         /// Converts a date on the proleptic Gregorian calendar into its RataDie day number, with
         /// 0001-01-01 as day 1; the inverse of ConvertFromRataDieTicks. Example: 0001-03-01 gives
         /// 60.
@@ -217,8 +222,6 @@ namespace Privizo.Interop.ProxyLib
             Int64 PreviousYears = (Int64)year - 1;
             Int64 Days = PreviousYears * 365 + PreviousYears / 4 - PreviousYears / 100 + PreviousYears / 400;
 
-            // Days before the 1st of each month in a common year; a leap day counts from March on.
-            Int64[] DaysBeforeMonth = { 0, 31, 59, 90, 120, 151, 181, 212, 243, 273, 304, 334 };
             Days += DaysBeforeMonth[month - 1] + day;
 
             bool Leap = year % 4 == 0 && (year % 100 != 0 || year % 400 == 0);
