@@ -8,8 +8,8 @@ namespace Privizo.Interop.ProxyLib {
   
   #region Fields
     /// <summary>
-    /// ToString accepts a null StringValue or WeakReferenceValue. GetHashCode calls members on
-    /// both, so a null in either one throws NullReferenceException there.
+    /// ToString accepts a null StringValue or WeakReferenceValue. GetHashCode accepts a null in
+    /// either one as well.
     /// </summary>
     public string StringValue 					;
     public long LongValue 						;
@@ -63,8 +63,8 @@ namespace Privizo.Interop.ProxyLib {
     public override int GetHashCode () {
       int hash;
       long longValue = this.LongValue;
-      int stringHash = this.StringValue.GetHashCode ();
-      int referenceHash = this.WeakReferenceValue.GetHashCode ();
+      int stringHash = (this.StringValue == null) ? 0 : this.StringValue.GetHashCode ();
+      int referenceHash = (this.WeakReferenceValue == null) ? 0 : this.WeakReferenceValue.GetHashCode ();
       int rectangleHash = this.FloatRectangleValue.GetHashCode ();
       int enumHash = ((Enum) this.EnumValue).GetHashCode ();
       int flagsHash = ((Enum) this.Flags).GetHashCode ();
