@@ -43,9 +43,9 @@ namespace Privizo.Interop.ProxyLib {
 
   #region Constructors 
     public FloatRectangle (RectangleF systemDrawingRectangleF) {
-      // Left and Right go to the X bounds. Bottom goes to Min.Y and Top goes to Max.Y.
+      // Left and Right go to the X bounds. Top minus Height goes to Min.Y and Top goes to Max.Y.
       this.Min.X = systemDrawingRectangleF.Left;
-      this.Min.Y = systemDrawingRectangleF.Bottom;
+      this.Min.Y = systemDrawingRectangleF.Top - systemDrawingRectangleF.Height;
       this.Max.X = systemDrawingRectangleF.Right;
       this.Max.Y = systemDrawingRectangleF.Top;
     }

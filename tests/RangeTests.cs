@@ -140,9 +140,10 @@ namespace Privizo.Interop.ProxyLib.Tests
         [Fact]
         public void RectanglesMapToSystemDrawing()
         {
-            // Min takes the left and bottom edges, Max the right and top edges.
+            // Max takes the right and top edges; Min takes the left edge and the bottom, Height below
+            // the top, so the mapping goes both ways.
             var fromDrawing = new FloatRectangle(new RectangleF(1, 2, 3, 4));
-            Assert.Equal(new FloatRectangle(new FloatVector2(1, 6), new FloatVector2(4, 2)), fromDrawing);
+            Assert.Equal(new FloatRectangle(new FloatVector2(1, -2), new FloatVector2(4, 2)), fromDrawing);
             Assert.Equal(new RectangleF(1, 6, 3, 4), new FloatRectangle(new FloatVector2(1, 2), new FloatVector2(4, 6)).ToSystemDrawingRectangleF());
 
             var intFromDrawing = new IntRectangle(new Rectangle(1, 2, 3, 4));
