@@ -415,6 +415,8 @@ namespace Privizo.Interop.ProxyLib
            var current = this;
            // Tested first so that a sentinel compared with itself gives 0.
            if (current.Time == other.Time) return 0;
+           else if (current.IsNotADate) return -1;
+           else if (other.IsNotADate) return 1;
            else if (this < other) return -1;
            else return 1;
        }
@@ -912,7 +914,7 @@ namespace Privizo.Interop.ProxyLib
                         break;
 
                     case 2:
-                        DaysMLimit = 28;
+                        DaysMLimit = (NewYear % 4 == 0 && (NewYear % 100 != 0 || NewYear % 400 == 0)) ? 29u : 28u;
                         break;
 
                     default:
