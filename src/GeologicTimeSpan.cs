@@ -105,7 +105,7 @@ namespace Privizo.Interop.ProxyLib {
 
         public static explicit operator TimeSpan(GeologicTimeSpan g) {
             // Inverse of the scaling above: one hundredth becomes 100000 TimeSpan ticks.
-            TimeSpan timeSpan = new TimeSpan(g.Time * 100000);
+            TimeSpan timeSpan = new TimeSpan(checked(g.Time * 100000));
             return timeSpan;
         }
 
