@@ -254,5 +254,34 @@ namespace Privizo.Interop.ProxyLib
 
       return false;
     }
+
+    /// <summary>
+    /// Returns a hash code for this instance, based on the contents of the rings.
+    /// </summary>
+    /// <returns>
+    /// A hash code for this instance.
+    /// </returns>
+    public override int GetHashCode()
+    {
+      int hash = 17;
+
+      if (this.OuterRings != null)
+      {
+        foreach (GisPolygonOuterRing ring in this.OuterRings)
+        {
+          hash = unchecked((hash * 31) + ring.ContourPolyline);
+
+          if (ring.InnerRingContourPolylines != null)
+          {
+            foreach (int inner in ring.InnerRingContourPolylines)
+            {
+              hash = unchecked((hash * 31) + inner);
+            }
+          }
+        }
+      }
+
+      return hash;
+    }
   }
 }
