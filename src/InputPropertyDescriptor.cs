@@ -62,9 +62,9 @@ namespace Privizo.Interop.ProxyLib {
     public override int GetHashCode() {
       unchecked {
         // Overflow wraps under unchecked. Each field has its own odd multiplier, so swapping the
-        // Name and Description texts weighs them differently. Name, Description and VisibleName
-        // must be non-null to hash, but equality accepts null.
-        return this.UnrollActiveElementSet.GetHashCode() * 105527411 + this.ProcessorPreference.GetHashCode() * 95259377 + this.Name.GetHashCode() * 78145987 + this.Description.GetHashCode() * 84991343 + this.VisibleName.GetHashCode() * 81568665 + this.AllowConversion.GetHashCode() * 102104733 + this.RequiresMetadataForConfiguration.GetHashCode() * 91836699 + this.PropertyType.GetHashCode() * 98682055 + this.OptionalInput.GetHashCode() * 88414021;
+        // Name and Description texts weighs them differently. A null Name, Description or
+        // VisibleName hashes as zero, as equality accepts null.
+        return this.UnrollActiveElementSet.GetHashCode() * 105527411 + this.ProcessorPreference.GetHashCode() * 95259377 + (this.Name == null ? 0 : this.Name.GetHashCode()) * 78145987 + (this.Description == null ? 0 : this.Description.GetHashCode()) * 84991343 + (this.VisibleName == null ? 0 : this.VisibleName.GetHashCode()) * 81568665 + this.AllowConversion.GetHashCode() * 102104733 + this.RequiresMetadataForConfiguration.GetHashCode() * 91836699 + this.PropertyType.GetHashCode() * 98682055 + this.OptionalInput.GetHashCode() * 88414021;
       }
     }
 
