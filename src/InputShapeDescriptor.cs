@@ -51,9 +51,9 @@ namespace Privizo.Interop.ProxyLib {
     // override object.GetHashCode
     public override int GetHashCode() {
       unchecked {
-        // Name, Description and VisibleName must be non-null to hash, but equality accepts null.
+        // A null Name, Description or VisibleName hashes as zero, matching equality, which accepts null.
         // Unchecked lets the weighted sum wrap on overflow.
-        return this.Name.GetHashCode() * 78145987 + this.Description.GetHashCode() * 84991343 + this.VisibleName.GetHashCode() * 81568665 + this.RequiresMetadataForConfiguration.GetHashCode() * 91836699 + this.ProcessorPreference.GetHashCode() * 95259377 + this.OptionalInput.GetHashCode() * 88414021;
+        return (this.Name != null ? this.Name.GetHashCode() : 0) * 78145987 + (this.Description != null ? this.Description.GetHashCode() : 0) * 84991343 + (this.VisibleName != null ? this.VisibleName.GetHashCode() : 0) * 81568665 + this.RequiresMetadataForConfiguration.GetHashCode() * 91836699 + this.ProcessorPreference.GetHashCode() * 95259377 + this.OptionalInput.GetHashCode() * 88414021;
       }
     }
 
