@@ -41,9 +41,9 @@ namespace Privizo.Interop.ProxyLib {
     // override object.GetHashCode
     public override int GetHashCode() {
       unchecked {
-        // Name, Description and VisibleName must be non-null to hash. Each field's multiplier is
+        // A null Name, Description or VisibleName hashes as zero. Each field's multiplier is
         // the same one the other descriptor types use for it.
-        return this.Name.GetHashCode() * 78145987 + this.Description.GetHashCode() * 84991343 + this.VisibleName.GetHashCode() * 81568665 + this.OptionalInput.GetHashCode() * 88414021;
+        return (this.Name == null ? 0 : this.Name.GetHashCode()) * 78145987 + (this.Description == null ? 0 : this.Description.GetHashCode()) * 84991343 + (this.VisibleName == null ? 0 : this.VisibleName.GetHashCode()) * 81568665 + this.OptionalInput.GetHashCode() * 88414021;
       }
     }
 
