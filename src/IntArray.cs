@@ -107,5 +107,17 @@ namespace Privizo.Interop.ProxyLib
 			}
 			return false;
 		}
+
+		public override int GetHashCode()
+		{
+			// A null array and an empty one hash alike, matching operator ==.
+			int hash = 17;
+			if (Data != null)
+			{
+				foreach (int value in Data)
+					hash = unchecked(hash * 31 + value);
+			}
+			return hash;
+		}
 	}
 }
