@@ -18,9 +18,9 @@ namespace Privizo.Interop.ProxyLib
 
         public IntRectangle(System.Drawing.Rectangle systemDrawingRectangle)
         {
-            // Min takes the left/bottom edges of the drawing rectangle and Max takes the right/top
-            // edges.
-            Min = new IntVector2(systemDrawingRectangle.Left, systemDrawingRectangle.Bottom);
+            // Min takes the left edge and the bottom, which lies Height below the top, and Max
+            // takes the right/top edges, matching ToSystemDrawingRectangle.
+            Min = new IntVector2(systemDrawingRectangle.Left, systemDrawingRectangle.Top - systemDrawingRectangle.Height);
             Max = new IntVector2(systemDrawingRectangle.Right, systemDrawingRectangle.Top);
         }
 

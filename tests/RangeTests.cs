@@ -147,7 +147,7 @@ namespace Privizo.Interop.ProxyLib.Tests
             Assert.Equal(new RectangleF(1, 6, 3, 4), new FloatRectangle(new FloatVector2(1, 2), new FloatVector2(4, 6)).ToSystemDrawingRectangleF());
 
             var intFromDrawing = new IntRectangle(new Rectangle(1, 2, 3, 4));
-            Assert.Equal(new IntRectangle(new IntVector2(1, 6), new IntVector2(4, 2)), intFromDrawing);
+            Assert.Equal(new IntRectangle(new IntVector2(1, -2), new IntVector2(4, 2)), intFromDrawing);
             Assert.Equal(new Rectangle(1, 6, 3, 4), new IntRectangle(new IntVector2(1, 2), new IntVector2(4, 6)).ToSystemDrawingRectangle());
         }
     }
