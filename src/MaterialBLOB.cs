@@ -34,9 +34,9 @@ namespace Privizo.Interop.ProxyLib
 		public override Int32 GetHashCode()
 		{
 			Int32 zr0 = this.Width.GetHashCode() * 78145987;
-			// BLOB must be non-null here, or the call throws NullReferenceException; == and
+			// A null BLOB hashes as 0; == and
 			// ToString both accept a null BLOB.
-			Int32 zr1 = this.BLOB.GetHashCode() * 84991343 + zr0;
+			Int32 zr1 = (this.BLOB == null ? 0 : this.BLOB.GetHashCode()) * 84991343 + zr0;
 			Int32 zr2 = this.Height.GetHashCode() * 81568665 + zr1;
 			return zr2;
 		}
