@@ -64,17 +64,16 @@ namespace Privizo.Interop.ProxyLib
 			bool zmSetUsingCustomEvent = this.SetUsingCustomEvent;
 			Int32 zmSortPriority = this.SortPriority;
 
-			// Every string field and both IProxyObject fields must be non-null here, because
-			// GetHashCode is called on each. == and ToString accept nulls, so a value that
-			// compares without error can still throw when hashed.
+			// A null string field or IProxyObject field hashes as 0, matching == and ToString,
+			// which accept nulls.
 			Int32 zr0 = this.Target.GetHashCode() * 122640801;
-			Int32 zr1 = this.ToolTip.GetHashCode() * 102104733 + zr0;
-			Int32 zr2 = this.LinkObjThread.GetHashCode() * 115795445 + zr1;
-			Int32 zr3 = this.VisibleName.GetHashCode() * 91836699 + zr2;
-			Int32 zr4 = this.VisibleValue.GetHashCode() * 98682055 + zr3;
-			Int32 zr5 = this.RLContext.GetHashCode() * 112372767 + zr4;
-			Int32 zr6 = this.LinkObj.GetHashCode() * 119218123 + zr5;
-			Int32 zr7 = this.InternalValue.GetHashCode() * 95259377 + zr6;
+			Int32 zr1 = (this.ToolTip == null ? 0 : this.ToolTip.GetHashCode()) * 102104733 + zr0;
+			Int32 zr2 = (this.LinkObjThread == null ? 0 : this.LinkObjThread.GetHashCode()) * 115795445 + zr1;
+			Int32 zr3 = (this.VisibleName == null ? 0 : this.VisibleName.GetHashCode()) * 91836699 + zr2;
+			Int32 zr4 = (this.VisibleValue == null ? 0 : this.VisibleValue.GetHashCode()) * 98682055 + zr3;
+			Int32 zr5 = (this.RLContext == null ? 0 : this.RLContext.GetHashCode()) * 112372767 + zr4;
+			Int32 zr6 = (this.LinkObj == null ? 0 : this.LinkObj.GetHashCode()) * 119218123 + zr5;
+			Int32 zr7 = (this.InternalValue == null ? 0 : this.InternalValue.GetHashCode()) * 95259377 + zr6;
 			// The remaining terms mix bool and Int32 fields. An Int32 hashes to its own value, so
 			// SortPriority = 2 adds 2 * 143176869 = 286353738, and larger products wrap in Int32.
 			Int32 zr8 = zmAnyChildren.GetHashCode() * 108950089 + zr7;
