@@ -28,9 +28,9 @@ public struct ObjectComputerPolicyWithName
   }
   public override int GetHashCode()
   {
-    // ComputerID must be non-null to hash, though == accepts null strings. A true
+    // A null ComputerID hashes as 0, matching == which accepts null strings. A true
     // PersistantDataStorage adds 81568665 and false adds 0.
-    int ret = ComputerID.GetHashCode() * 78145987;
+    int ret = ( ComputerID == null ? 0 : ComputerID.GetHashCode() ) * 78145987;
     ret += PersistantDataStorage.GetHashCode() * 81568665;
     return ret;
   }
