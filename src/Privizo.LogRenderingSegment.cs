@@ -152,20 +152,20 @@ namespace Privizo.Interop.ProxyLib
 					((System.Enum)InterpolateRadiusMode).GetHashCode() * 194517039 +
 					((System.Enum)ValueClippingColorMode).GetHashCode() * 215053107 +
 					((System.Enum)PathLogRenderMode).GetHashCode() * 78145987 +
-					((object)PathLogMDPropertyRadius).GetHashCode() * 139754191 +
-					((object)PathLogMDPropertyVectorX).GetHashCode() * 153444903 +
-					((object)PathLogMDPropertyFilter).GetHashCode() * 146599547 +
-					((object)PathLogMDPropertyVectorY).GetHashCode() * 160290259 +
-					((object)TransferFunction).GetHashCode() * 191094361 +
-					((object)PathLogValuePropertyColor).GetHashCode() * 136331513 +
-					((object)PathLogMDPropertyVectorZ).GetHashCode() * 167135615 +
-					((object)PathLogValuePropertyRadius).GetHashCode() * 143176869 +
-					((object)PathLogTexture).GetHashCode() * 173980971 +
-					((object)PathLogValuePropertyFilter).GetHashCode() * 150022225 +
-					((object)PathLogValuePropertyVectorX).GetHashCode() * 156867581 +
-					((object)PathLogValuePropertyVectorZ).GetHashCode() * 170558293 +
-					((object)PathLogValuePropertyVectorY).GetHashCode() * 163712937 +
-					((object)PathLogMDPropertyColor).GetHashCode() * 132908835 +
+					(PathLogMDPropertyRadius == null ? 0 : ((object)PathLogMDPropertyRadius).GetHashCode()) * 139754191 +
+					(PathLogMDPropertyVectorX == null ? 0 : ((object)PathLogMDPropertyVectorX).GetHashCode()) * 153444903 +
+					(PathLogMDPropertyFilter == null ? 0 : ((object)PathLogMDPropertyFilter).GetHashCode()) * 146599547 +
+					(PathLogMDPropertyVectorY == null ? 0 : ((object)PathLogMDPropertyVectorY).GetHashCode()) * 160290259 +
+					(TransferFunction == null ? 0 : ((object)TransferFunction).GetHashCode()) * 191094361 +
+					(PathLogValuePropertyColor == null ? 0 : ((object)PathLogValuePropertyColor).GetHashCode()) * 136331513 +
+					(PathLogMDPropertyVectorZ == null ? 0 : ((object)PathLogMDPropertyVectorZ).GetHashCode()) * 167135615 +
+					(PathLogValuePropertyRadius == null ? 0 : ((object)PathLogValuePropertyRadius).GetHashCode()) * 143176869 +
+					(PathLogTexture == null ? 0 : ((object)PathLogTexture).GetHashCode()) * 173980971 +
+					(PathLogValuePropertyFilter == null ? 0 : ((object)PathLogValuePropertyFilter).GetHashCode()) * 150022225 +
+					(PathLogValuePropertyVectorX == null ? 0 : ((object)PathLogValuePropertyVectorX).GetHashCode()) * 156867581 +
+					(PathLogValuePropertyVectorZ == null ? 0 : ((object)PathLogValuePropertyVectorZ).GetHashCode()) * 170558293 +
+					(PathLogValuePropertyVectorY == null ? 0 : ((object)PathLogValuePropertyVectorY).GetHashCode()) * 163712937 +
+					(PathLogMDPropertyColor == null ? 0 : ((object)PathLogMDPropertyColor).GetHashCode()) * 132908835 +
 					((object)InnerRadiusRange).GetHashCode() * 108950089 +
 					((object)RadiusPropertyValueRange).GetHashCode() * 115795445 +
 					((object)OutlineRGBAColor).GetHashCode() * 122640801 +
