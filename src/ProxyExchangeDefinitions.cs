@@ -1057,7 +1057,7 @@ namespace Privizo.Interop.ProxyLib {
 			var res = new StringBuilder();
 			res.Append("{");
 			// String.Format writes a null VDS or ChannelName as empty text, so a default instance
-			// formats those fields without error, unlike GetHashCode.
+			// formats those fields without error.
 			res.AppendFormat("VDS={0}, LoadVoxelFormat={1}, ChannelName={2}, ReadoutMethod={3}, DimensionFactor0={4}, DimensionFactor1={5}, DimensionFactor2={6}, DimensionFactor3={7}, DimensionFactor4={8}, DimensionFactor5={9}, Dimensions={10}", this.VDS, this.LoadVoxelFormat, this.ChannelName, this.ReadoutMethod, this.DimensionFactor0, this.DimensionFactor1, this.DimensionFactor2, this.DimensionFactor3, this.DimensionFactor4, this.DimensionFactor5, this.Dimensions);
 			res.Append("}");
 			return res.ToString();
@@ -1068,11 +1068,11 @@ namespace Privizo.Interop.ProxyLib {
 		/// <returns>GetHashCode for this VDSConnection2D</returns>
 		public override int GetHashCode() {
 			unchecked {
-				// VDS and ChannelName are dereferenced directly, so both must be non-null. On a
-				// default instance, where both are null, this throws NullReferenceException.
-				int hash = VDS.GetHashCode() * 78145987;
+				// A null VDS or ChannelName hashes as 0, so a default instance hashes without
+				// error.
+				int hash = (VDS == null ? 0 : VDS.GetHashCode()) * 78145987;
 				hash = hash + LoadVoxelFormat.GetHashCode() * 81568665;
-				hash = hash + ChannelName.GetHashCode() * 84991343;
+				hash = hash + (ChannelName == null ? 0 : ChannelName.GetHashCode()) * 84991343;
 				hash = hash + this.ReadoutMethod.GetHashCode() * 88414021;
 				hash = hash + DimensionFactor0.GetHashCode() * 91836699;
 				hash = hash + DimensionFactor1.GetHashCode() * 95259377;
@@ -1224,11 +1224,11 @@ namespace Privizo.Interop.ProxyLib {
 		/// <returns>GetHashCode for this VDSConnection3D</returns>
 		public override int GetHashCode() {
 			unchecked {
-				// VDS and ChannelName must be non-null here too; a default instance throws
-				// NullReferenceException.
-				int hash = VDS.GetHashCode() * 78145987;
+				// A null VDS or ChannelName hashes as 0 here too, so a default instance hashes
+				// without error.
+				int hash = (VDS == null ? 0 : VDS.GetHashCode()) * 78145987;
 				hash = hash + LoadVoxelFormat.GetHashCode() * 81568665;
-				hash = hash + ChannelName.GetHashCode() * 84991343;
+				hash = hash + (ChannelName == null ? 0 : ChannelName.GetHashCode()) * 84991343;
 				hash = hash + this.ReadoutMethod.GetHashCode() * 88414021;
 				hash = hash + DimensionFactor0.GetHashCode() * 91836699;
 				hash = hash + DimensionFactor1.GetHashCode() * 95259377;
