@@ -231,10 +231,10 @@ namespace Privizo.Interop.ProxyLib
 			// a field.
 			return       Components.GetHashCode() * 81568665
 				   + Format.GetHashCode() * 78145987
-				   + Name.GetHashCode() * 84991343
-				   + Unit.GetHashCode() * 91836699
-				   + SystemName.GetHashCode() * 88414021
-				   + SystemUnit.GetHashCode() * 95259377
+				   + (Name == null ? 0 : Name.GetHashCode()) * 84991343
+				   + (Unit == null ? 0 : Unit.GetHashCode()) * 91836699
+				   + (SystemName == null ? 0 : SystemName.GetHashCode()) * 88414021
+				   + (SystemUnit == null ? 0 : SystemUnit.GetHashCode()) * 95259377
 				   + SystemValueRange.GetHashCode() * 102104733
 				   + ValueRange.GetHashCode() * 98682055
 				   + Renderable.GetHashCode() * 108950089
@@ -332,7 +332,7 @@ namespace Privizo.Interop.ProxyLib
 			// GetHashCode its object provides.
 			return       VoxelFormat.GetHashCode() * 112372767
 				   + this.ReadoutType.GetHashCode() * 119218123
-				   + VB.GetHashCode() * 78145987
+				   + (VB == null ? 0 : VB.GetHashCode()) * 78145987
 				   + VoxelPos3D.GetHashCode() * 102104733
 				   + Normal.GetHashCode() * 105527411
 				   + LOD.GetHashCode() * 108950089
