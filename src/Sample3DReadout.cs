@@ -33,9 +33,9 @@ public struct Sample3DReadout
   {
     int ret = ReadoutFunction.GetHashCode() * 81568665;
     ret += TargetChannel.GetHashCode() * 88414021;
-    // MovableObjectTarget must be non-null, or hashing throws NullReferenceException. The other
+    // A null MovableObjectTarget contributes zero to the hash. The other
     // three fields supply their own hash codes, each weighted by a distinct multiplier.
-    ret += MovableObjectTarget.GetHashCode() * 78145987;
+    ret += ( MovableObjectTarget == null ? 0 : MovableObjectTarget.GetHashCode() ) * 78145987;
     ret += AllowedValueRange.GetHashCode() * 84991343;
     return ret;
   }
