@@ -250,5 +250,24 @@ namespace Privizo.Interop.ProxyLib
 
       return false;
     }
+
+    /// <summary>
+    /// Returns a hash code for this instance.
+    /// </summary>
+    /// <returns>
+    /// A hash code for this instance, suitable for use in hashing algorithms and data structures.
+    /// </returns>
+    public override int GetHashCode()
+    {
+      // Only the scalar fields are hashed, since equality lets a null array match any array.
+      unchecked
+      {
+        int hash = this.SplineCurveType.GetHashCode();
+        hash = (hash * 397) ^ this.Degree;
+        hash = (hash * 397) ^ (this.IsClosed ? 1 : 0);
+        hash = (hash * 397) ^ (this.IsInterpolateEnds ? 2 : 0);
+        return hash;
+      }
+    }
   }
 }

@@ -107,7 +107,9 @@ namespace Privizo.Interop.ProxyLib.Tests
                 Assert.False(Equal(record, other), what + " in ==");
                 Assert.True(Unequal(record, other), what + " in !=");
                 Assert.False(record.Equals(other), what + " in Equals");
-                Assert.True(!ownHash || record.GetHashCode() != other.GetHashCode(), what + " in GetHashCode");
+                // SplineCurve's == lets a null array match any array, so its arrays stay out of its hash.
+                bool hashed = ownHash && !(type == typeof(SplineCurve) && parameters[i].ParameterType.IsArray);
+                Assert.True(!hashed || record.GetHashCode() != other.GetHashCode(), what + " in GetHashCode");
                 Assert.True(!ownText || record.ToString() != other.ToString(), what + " in ToString");
             }
 
