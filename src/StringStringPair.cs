@@ -44,8 +44,8 @@ namespace Privizo.Interop.ProxyLib
 		{
 			var hashCode =
 				this.KeyHash.GetHashCode() * 78145987 +
-				this.Value.GetHashCode() * 84991343 +
-				this.Key.GetHashCode() * 81568665;
+				(this.Value == null ? 0 : this.Value.GetHashCode()) * 84991343 +
+				(this.Key == null ? 0 : this.Key.GetHashCode()) * 81568665;
 
 			return hashCode;
 		}
