@@ -41,7 +41,7 @@ namespace Privizo.Interop.ProxyLib
 		public override int GetHashCode()
 		{
 			var hashCode =
-				this.TransferFunction.GetHashCode() * 78145987 +
+				(this.TransferFunction != null ? this.TransferFunction.GetHashCode() : 0) * 78145987 +
 				this.TexelValue.GetHashCode() * 84991343 +
 				this.Value.GetHashCode() * 81568665;
 
