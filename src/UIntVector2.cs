@@ -115,9 +115,9 @@ namespace Privizo.Interop.ProxyLib
 
 		public double DotProduct(UIntVector2 vectorB)
 		{
-			// Products and their sum use uint arithmetic and are widened to double only on return.
-			return  (this.Y * vectorB.Y) + 
-					(this.X * vectorB.X);
+			// Components are widened to double before multiplying so that products and their sum cannot wrap.
+			return  ((double)this.Y * vectorB.Y) + 
+					((double)this.X * vectorB.X);
 		}
 
 		public override string ToString() {
