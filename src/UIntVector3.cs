@@ -146,11 +146,11 @@ namespace Privizo.Interop.ProxyLib
 
         public double DotProduct(UIntVector3 vectorB)
         {
-            // The products and their sum are formed in uint. Only the final sum is converted to
-            // double.
-            return this.Z * vectorB.Z +
-                this.Y * vectorB.Y +
-                this.X * vectorB.X;
+            // The components are widened to double before multiplying so the products and their
+            // sum cannot wrap.
+            return (double)this.Z * vectorB.Z +
+                (double)this.Y * vectorB.Y +
+                (double)this.X * vectorB.X;
         }
 
         public UIntVector3 CrossProduct(UIntVector3 vectorB)
