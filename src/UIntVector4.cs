@@ -138,12 +138,12 @@ namespace Privizo.Interop.ProxyLib
 
         public double DotProduct(UIntVector4 vectorB)
         {
-            // The products and their sum are formed in uint. Only the final sum is converted to
-            // double.
-            return this.T * vectorB.T +
-                this.Z * vectorB.Z +
-                this.Y * vectorB.Y +
-                this.X * vectorB.X;
+            // The components are widened to double before multiplying, so the products and their
+            // sum do not wrap past uint.MaxValue.
+            return (double)this.T * vectorB.T +
+                (double)this.Z * vectorB.Z +
+                (double)this.Y * vectorB.Y +
+                (double)this.X * vectorB.X;
         }
 
         #endregion
