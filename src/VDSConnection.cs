@@ -38,9 +38,12 @@ namespace Privizo.Interop.ProxyLib
         /// </summary>
         /// <returns>A simple hashcode.</returns>
         public override int GetHashCode() {
-            // Throws NullReferenceException when VDS is null, as in default(VDSConnection). The
+            // Returns 0 when VDS is null, as in default(VDSConnection). The
             // product wraps silently in the default unchecked context, so large hash codes can
             // come out negative.
+            if (VDS == null) {
+                return 0;
+            }
             return (VDS.GetHashCode() * 78145987);
         }
 
