@@ -83,12 +83,15 @@ namespace Privizo.Interop.ProxyLib {
 
         /// <summary>
         /// Equal Time gives 0 before the &lt; test, so two undefined spans compare equal. An
-        /// undefined span against any other value is neither equal nor less, so it always returns
-        /// 1, whichever side it is on.
+        /// undefined span sorts before any other value, whichever side it is on.
         /// </summary>
         public int CompareTo(GeologicTimeSpan other) {
             if (this.Time == other.Time) {
                 return 0;
+            } else if (this.IsNotATimeSpan) {
+                return -1;
+            } else if (other.IsNotATimeSpan) {
+                return 1;
             } else if (this < other) {
                 return -1;
             } else {

@@ -74,7 +74,7 @@ namespace Privizo.Interop.ProxyLib.Tests
             Assert.False(none > span);
             Assert.True(none <= none);
             Assert.Equal(0, none.CompareTo(none));
-            Assert.Equal(1, none.CompareTo(span));
+            Assert.Equal(-1, none.CompareTo(span));
             Assert.Equal(1, span.CompareTo(none));
             Assert.Equal(-1, span.CompareTo(high));
             Assert.True(high.IsPositiveInfinity && high.IsInfinity && !high.IsValidTimeSpan);
