@@ -26,8 +26,8 @@ public struct ProbeTestResult
   }
   public override int GetHashCode()
   {
-    // Probe must be non-null, or hashing throws NullReferenceException.
-    int ret = Probe.GetHashCode() * 78145987;
+    // A null Probe hashes as 0.
+    int ret = ( Probe == null ? 0 : Probe.GetHashCode() ) * 78145987;
     ret += Inside.GetHashCode() * 81568665;
     return ret;
   }

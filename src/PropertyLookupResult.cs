@@ -29,9 +29,9 @@ public struct PropertyLookupResult
   }
   public override int GetHashCode()
   {
-    // Property must be non-null. Each field has its own multiplier: Index=2 adds 163137330, and
+    // A null Property hashes as 0. Each field has its own multiplier: Index=2 adds 163137330, and
     // Index=27 overflows int and wraps in the default unchecked context.
-    int ret = Property.GetHashCode() * 78145987;
+    int ret = ( Property == null ? 0 : Property.GetHashCode() ) * 78145987;
     ret += PropertyValue.GetHashCode() * 84991343;
     ret += Index.GetHashCode() * 81568665;
     return ret;

@@ -464,13 +464,13 @@ namespace Privizo.Interop.ProxyLib
 			return stringBuilder.ToString();
 		}
 		/// <summary>
-		/// Both fields must be non-null; otherwise GetHashCode throws NullReferenceException. The
+		/// A null BLOB or String hashes as 0, as == and ToString accept nulls. The
 		/// multiplications wrap in an unchecked context.
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int rhs = this.BLOB.GetHashCode() * 78145987;
-			return this.String.GetHashCode() * 81568665 + rhs;
+			int rhs = (this.BLOB == null ? 0 : this.BLOB.GetHashCode()) * 78145987;
+			return (this.String == null ? 0 : this.String.GetHashCode()) * 81568665 + rhs;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public static bool operator ==(BLOBListItem lhs, BLOBListItem rhs)
@@ -755,13 +755,13 @@ namespace Privizo.Interop.ProxyLib
 			return stringBuilder.ToString();
 		}
 		/// <summary>
-		/// BmpObj and BLOB must be non-null, or this throws NullReferenceException.
+		/// A null BmpObj or BLOB hashes as 0.
 		/// </summary>
 		public override int GetHashCode()
 		{
 			int pitch = this.Pitch;
-			int rhs = this.BmpObj.GetHashCode() * 78145987;
-			int rhs2 = this.BLOB.GetHashCode() * 81568665 + rhs;
+			int rhs = (this.BmpObj == null ? 0 : this.BmpObj.GetHashCode()) * 78145987;
+			int rhs2 = (this.BLOB == null ? 0 : this.BLOB.GetHashCode()) * 81568665 + rhs;
 			int rhs3 = this.Size.GetHashCode() * 84991343 + rhs2;
 			return pitch.GetHashCode() * 88414021 + rhs3;
 		}

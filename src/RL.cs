@@ -25,8 +25,8 @@ public struct RL
   }
   public override int GetHashCode()
   {
-    // Obj must be non-null to hash. Thread=5 contributes 5 × 78145987 = 390729935.
-    int ret = Obj.GetHashCode() * 81568665;
+    // A null Obj hashes as 0. Thread=5 contributes 5 × 78145987 = 390729935.
+    int ret = ( Obj == null ? 0 : Obj.GetHashCode() ) * 81568665;
     ret += Thread.GetHashCode() * 78145987;
     return ret;
   }

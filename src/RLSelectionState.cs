@@ -29,8 +29,8 @@ public struct RLSelectionState
   }
   public override int GetHashCode()
   {
-    // Obj must be non-null to hash.
-    int ret = Obj.GetHashCode() * 81568665;
+    // A null Obj hashes as 0.
+    int ret = ( Obj == null ? 0 : Obj.GetHashCode() ) * 81568665;
     ret += Thread.GetHashCode() * 78145987;
     ret += TimesSelected.GetHashCode() * 84991343;
     return ret;

@@ -28,10 +28,10 @@ public struct RemoteObjectDesc
   }
   public override int GetHashCode()
   {
-    // VisibleName must be non-null to hash. == compares it ordinally and case-sensitively, so
+    // A null VisibleName hashes as 0. == compares it ordinally and case-sensitively, so
     // names differing only in case are unequal.
     int ret = Obj.GetHashCode() * 78145987;
-    ret += VisibleName.GetHashCode() * 81568665;
+    ret += ( VisibleName == null ? 0 : VisibleName.GetHashCode() ) * 81568665;
     return ret;
   }
   [return: MarshalAs(UnmanagedType.U1)]

@@ -38,10 +38,10 @@ public struct RenderExternalParameters
   }
   public override int GetHashCode()
   {
-    // Both shader strings must be non-null to hash. == compares LightingShaderHash in full, but
+    // A null shader string hashes as 0. == compares LightingShaderHash in full, but
     // its 64 bits are folded to 32 for the hash code, so distinct values can collide.
-    int ret = LightingShaderFunction.GetHashCode() * 84991343;
-    ret += DepthPeelShaderDeclarations.GetHashCode() * 81568665;
+    int ret = ( LightingShaderFunction == null ? 0 : LightingShaderFunction.GetHashCode() ) * 84991343;
+    ret += ( DepthPeelShaderDeclarations == null ? 0 : DepthPeelShaderDeclarations.GetHashCode() ) * 81568665;
     ret += ViewportScale.GetHashCode() * 91836699;
     ret += RenderContextIdentifier.GetHashCode() * 78145987;
     ret += LightingShaderHash.GetHashCode() * 88414021;

@@ -26,9 +26,8 @@ public struct RenderStateResult
   }
   public override int GetHashCode()
   {
-    // RenderState must be non-null here, or hashing throws NullReferenceException. == itself
-    // accepts two null references as equal.
-    int ret = RenderState.GetHashCode() * 78145987;
+    // A null RenderState hashes as 0, as == accepts two null references as equal.
+    int ret = ( RenderState == null ? 0 : RenderState.GetHashCode() ) * 78145987;
     ret += Color.GetHashCode() * 81568665;
     return ret;
   }
