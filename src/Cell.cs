@@ -118,5 +118,26 @@ namespace Privizo.Interop.ProxyLib
 
       return false;
     }
+
+    /// <summary>
+    /// Returns a hash code for this instance, based on the contents of the faces.
+    /// </summary>
+    /// <returns>
+    /// A hash code for this instance.
+    /// </returns>
+    public override int GetHashCode()
+    {
+      int hash = 17;
+
+      if (this.Faces != null)
+      {
+        foreach (int face in this.Faces)
+        {
+          hash = unchecked((hash * 31) + face);
+        }
+      }
+
+      return hash;
+    }
   }
 }

@@ -358,6 +358,19 @@ namespace Privizo.Interop.ProxyLib
 			}
 			return 0 != 0;
 		}
+		public override int GetHashCode()
+		{
+			// Hashes the contents of Vertices, not the array reference, matching operator ==.
+			int hash = this.IsClosed.GetHashCode() * 78145987 + (this.Label == null ? 0 : this.Label.GetHashCode());
+			if (this.Vertices != null)
+			{
+				foreach (int vertex in this.Vertices)
+				{
+					hash = unchecked(hash * 31 + vertex);
+				}
+			}
+			return hash;
+		}
 	}
 	[Serializable]
 	public struct AlphaHandle : System.IEquatable<AlphaHandle>
