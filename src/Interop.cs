@@ -352,7 +352,7 @@ namespace Privizo.Interop.ProxyLib {
         }
 
         public double DotProduct(IntVector4 vectorB) {
-            return T * vectorB.T + Z * vectorB.Z + Y * vectorB.Y + X * vectorB.X;
+            return (double)T * vectorB.T + (double)Z * vectorB.Z + (double)Y * vectorB.Y + (double)X * vectorB.X;
         }
 
         public override string ToString() {

@@ -592,9 +592,9 @@ namespace Privizo.Interop.ProxyLib
 		}
 		public double DotProduct(IntVector2 vectorB)
 		{
-			// The products and their sum are computed in int and only then converted to double.
-			// Large coordinates therefore wrap in an unchecked context before the conversion.
-			return (double)(this.Y * vectorB.Y + this.X * vectorB.X);
+			// The components are widened to double before multiplying, so the products and their
+			// sum cannot wrap.
+			return (double)this.Y * vectorB.Y + (double)this.X * vectorB.X;
 		}
 		public override System.String ToString()
 		{
