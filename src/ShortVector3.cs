@@ -160,9 +160,9 @@ namespace Privizo.Interop.ProxyLib
 
 		public double DotProduct(ShortVector3 vectorB)
 		{
-			// Each product is formed in int arithmetic. The sum is widened to double only on
-			// return.
-			return (this.Z * vectorB.Z) + (this.Y * vectorB.Y) + (this.X * vectorB.X);
+			// The components are widened to double before multiplying, so the sum of three
+			// products near 2^30 cannot wrap.
+			return ((double)this.Z * vectorB.Z) + ((double)this.Y * vectorB.Y) + ((double)this.X * vectorB.X);
 		}
 
 		/// <summary>

@@ -151,14 +151,14 @@ namespace Privizo.Interop.ProxyLib
 		}
 
 		/// <summary>
-		/// Products are summed in int and widened to double only on return.
+		/// Components are widened to double before multiplying, so the sum cannot wrap.
 		/// </summary>
 		public double DotProduct(ShortVector4 vectorB)
 		{
-			return  (this.T * vectorB.T) +
-					(this.Z * vectorB.Z) +
-					(this.Y * vectorB.Y) + 
-					(this.X * vectorB.X);
+			return  ((double)this.T * vectorB.T) +
+					((double)this.Z * vectorB.Z) +
+					((double)this.Y * vectorB.Y) + 
+					((double)this.X * vectorB.X);
 		}
 
 		public override string ToString() {
