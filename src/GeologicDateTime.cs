@@ -316,9 +316,10 @@ namespace Privizo.Interop.ProxyLib
         public static explicit operator System.DateTime(GeologicDateTime g)
         {
             // No range check is made here; DateTime's constructor throws
-            // ArgumentOutOfRangeException for ticks outside its range. ToSystemDateTime checks
-            // ExistsSystemDateTime first.
-            return new System.DateTime(g.Time * 100000);
+            // ArgumentOutOfRangeException for ticks outside its range, and a product past Int64,
+            // as for the infinities, throws OverflowException instead of wrapping. ToSystemDateTime
+            // checks ExistsSystemDateTime first.
+            return new System.DateTime(checked(g.Time * 100000));
         }
 
 
