@@ -105,6 +105,9 @@ namespace Privizo.Interop.ProxyLib.Tests
             Assert.True(none <= none);
             Assert.True(date < date.AddTicks(1) && date.AddTicks(1) >= date);
             Assert.Equal(0, none.CompareTo(none));
+            // NotADate sorts first, whichever side it is on.
+            Assert.Equal(-1, none.CompareTo(date));
+            Assert.Equal(1, date.CompareTo(none));
             Assert.Equal(-1, date.CompareTo(high));
             Assert.Equal(1, date.CompareTo(low));
             Assert.True(high.IsPositiveInfinity && high.IsInfinity && !high.IsValidDate);
@@ -136,6 +139,7 @@ namespace Privizo.Interop.ProxyLib.Tests
             Assert.Equal(new GeologicDateTime(2025, 1, 31, 23, 0, 0), date.AddMonths(13));
             Assert.Equal(new GeologicDateTime(2023, 9, 30, 23, 0, 0), date.AddMonths(-3));
             Assert.Equal(new GeologicDateTime(2023, 2, 28), new GeologicDateTime(2023, 1, 31).AddMonths(1));
+            Assert.Equal(new GeologicDateTime(2024, 2, 29), new GeologicDateTime(2024, 1, 31).AddMonths(1));
             Assert.Equal(new GeologicDateTime(2024, 2, 10), new GeologicDateTime(2023, 11, 10).AddMonths(3));
             Assert.Equal(new GeologicDateTime(2023, 11, 10), new GeologicDateTime(2024, 2, 10).AddMonths(-3));
             Assert.Throws<ArgumentOutOfRangeException>(() => GeologicDateTime.PositiveInfinity + new GeologicTimeSpan(-1));
@@ -184,6 +188,7 @@ namespace Privizo.Interop.ProxyLib.Tests
             Assert.False(GeologicDateTime.PositiveInfinity.ExistsSystemDateTime);
             Assert.Throws<Exception>(() => early.ToSystemDateTime());
             Assert.Throws<ArgumentOutOfRangeException>(() => (DateTime)early);
+            Assert.Throws<OverflowException>(() => (DateTime)GeologicDateTime.NegativeInfinity);
         }
 
         [Fact]

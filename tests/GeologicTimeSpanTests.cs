@@ -112,6 +112,7 @@ namespace Privizo.Interop.ProxyLib.Tests
             Assert.Equal(123, span.Time);
             Assert.Equal(span, new GeologicTimeSpan(source));
             Assert.Equal(TimeSpan.FromMilliseconds(1230), (TimeSpan)span);
+            Assert.Throws<OverflowException>(() => (TimeSpan)GeologicTimeSpan.PositiveInfinity);
             Assert.False(span.Equals((object)source));
             Assert.True(span.Equals((object)new GeologicTimeSpan(123)));
             Assert.Equal(new GeologicTimeSpan(123).GetHashCode(), span.GetHashCode());

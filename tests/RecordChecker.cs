@@ -83,7 +83,8 @@ namespace Privizo.Interop.ProxyLib.Tests
             ParameterInfo[] parameters = constructor.GetParameters();
             object[] args = parameters.Select((p, i) => Sample(p.ParameterType, 10 * i + 1)).ToArray();
             object record = constructor.Invoke(args);
-            object same = constructor.Invoke(args);
+            // The copy gets arrays of its own, so equal contents must be enough for equal hashes.
+            object same = constructor.Invoke(args.Select(a => a is Array array ? array.Clone() : a).ToArray());
 
             Assert.True(Equal(record, same), type.Name + " == itself");
             Assert.False(Unequal(record, same), type.Name + " != itself");
@@ -93,8 +94,9 @@ namespace Privizo.Interop.ProxyLib.Tests
             // Some geometry types keep the default hash, which is not a value hash.
             bool ownHash = type.GetMethod("GetHashCode", Type.EmptyTypes).DeclaringType == type;
             bool ownText = type.GetMethod("ToString", Type.EmptyTypes).DeclaringType == type;
-            if (ownHash)
-                Assert.Equal(record.GetHashCode(), same.GetHashCode());
+            Assert.Equal(record.GetHashCode(), same.GetHashCode());
+            // A default value, whose references are null, hashes as well.
+            Assert.Equal(Activator.CreateInstance(type).GetHashCode(), Activator.CreateInstance(type).GetHashCode());
             Assert.Equal(record.ToString(), same.ToString());
 
             for (int i = 0; i < parameters.Length; i++)

@@ -216,6 +216,22 @@ namespace Privizo.Interop.ProxyLib.Tests
             Assert.Equal(new UIntVector3(0, 0, uint.MaxValue), new UIntVector3(0, 1, 0).CrossProduct(new UIntVector3(1, 0, 0)));
         }
 
+        // 70000 * 70000 = 4.9e9 is past uint, and three of 30000 * 30000 make 2.7e9, past int.
+        [Theory]
+        [InlineData(typeof(UIntVector2), 70000, 9.8e9)]
+        [InlineData(typeof(UIntVector3), 70000, 14.7e9)]
+        [InlineData(typeof(UIntVector4), 70000, 19.6e9)]
+        [InlineData(typeof(IntVector2), 70000, 9.8e9)]
+        [InlineData(typeof(IntVector4), 70000, 19.6e9)]
+        [InlineData(typeof(ShortVector3), 30000, 2.7e9)]
+        [InlineData(typeof(ShortVector4), 30000, 3.6e9)]
+        public void DotProductsOfLargeComponentsDoNotWrap(Type type, long component, double expected)
+        {
+            int count = type.GetField("T") != null ? 4 : type.GetField("Z") != null ? 3 : 2;
+            dynamic v = Make(type, Enumerable.Repeat(component, count).ToArray());
+            Assert.Equal(expected, (double)v.DotProduct(v));
+        }
+
         [Fact]
         public void SignedVectorsTruncateTowardZero()
         {
