@@ -254,7 +254,7 @@ namespace Privizo.Interop.ProxyLib
 					}
 				}
 			}
-			return 1 != 0;
+			return true;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public static bool operator !=(Polygon p1, Polygon p2)
@@ -264,7 +264,7 @@ namespace Privizo.Interop.ProxyLib
 		[return: MarshalAs(UnmanagedType.U1)]
 		public bool Equals(Polygon rhs)
 		{
-			return this == rhs != false;
+			return this == rhs;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
@@ -276,10 +276,10 @@ namespace Privizo.Interop.ProxyLib
 				if (type == typeof(Polygon))
 				{
 					Polygon p = (Polygon)obj;
-					return this == p != false;
+					return this == p;
 				}
 			}
-			return 0 != 0;
+			return false;
 		}
 	}
 	public struct Polyline : System.IEquatable<Polyline>
@@ -314,7 +314,7 @@ namespace Privizo.Interop.ProxyLib
 				// empty one, because the length check only runs when both are non-null.
 				if (vertices == vertices2)
 				{
-					return 1 != 0;
+					return true;
 				}
 				if (vertices != null && vertices2 != null)
 				{
@@ -325,14 +325,14 @@ namespace Privizo.Interop.ProxyLib
 						{
 							if (vertices[i] != vertices2[i])
 							{
-								return 0 != 0;
+								return false;
 							}
 						}
-						return 1 != 0;
+						return true;
 					}
 				}
 			}
-			return 0 != 0;
+			return false;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public static bool operator !=(Polyline p1, Polyline p2)
@@ -342,7 +342,7 @@ namespace Privizo.Interop.ProxyLib
 		[return: MarshalAs(UnmanagedType.U1)]
 		public bool Equals(Polyline rhs)
 		{
-			return this == rhs != false;
+			return this == rhs;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
@@ -353,10 +353,10 @@ namespace Privizo.Interop.ProxyLib
 				if (type == typeof(Polyline))
 				{
 					Polyline p = (Polyline)obj;
-					return this == p != false;
+					return this == p;
 				}
 			}
-			return 0 != 0;
+			return false;
 		}
 		public override int GetHashCode()
 		{
@@ -442,7 +442,7 @@ namespace Privizo.Interop.ProxyLib
 		[return: MarshalAs(UnmanagedType.U1)]
 		public bool Equals(AlphaHandle rhs)
 		{
-			return this == rhs != false;
+			return this == rhs;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
@@ -453,10 +453,10 @@ namespace Privizo.Interop.ProxyLib
 				if (type == typeof(AlphaHandle))
 				{
 					AlphaHandle p = (AlphaHandle)obj;
-					return this == p != false;
+					return this == p;
 				}
 			}
-			return 0 != 0;
+			return false;
 		}
 	}
 	public struct BLOBListItem
@@ -509,7 +509,7 @@ namespace Privizo.Interop.ProxyLib
 		[return: MarshalAs(UnmanagedType.U1)]
 		public bool Equals(BLOBListItem rhs)
 		{
-			return this == rhs != false;
+			return this == rhs;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
@@ -520,10 +520,10 @@ namespace Privizo.Interop.ProxyLib
 				if (type == typeof(BLOBListItem))
 				{
 					BLOBListItem p = (BLOBListItem)obj;
-					return this == p != false;
+					return this == p;
 				}
 			}
-			return 0 != 0;
+			return false;
 		}
 	}
 	[Serializable]
@@ -633,7 +633,7 @@ namespace Privizo.Interop.ProxyLib
 		[return: MarshalAs(UnmanagedType.U1)]
 		public bool Equals(IntVector2 rhs)
 		{
-			return this == rhs != false;
+			return this == rhs;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
@@ -644,10 +644,10 @@ namespace Privizo.Interop.ProxyLib
 				if (type == typeof(IntVector2))
 				{
 					IntVector2 p = (IntVector2)obj;
-					return this == p != false;
+					return this == p;
 				}
 			}
-			return 0 != 0;
+			return false;
 		}
 		/// <summary>
 		/// Index 0 maps to X and 1 maps to Y. Any other index throws ArgumentOutOfRangeException.
@@ -801,7 +801,7 @@ namespace Privizo.Interop.ProxyLib
 		[return: MarshalAs(UnmanagedType.U1)]
 		public bool Equals(Bmp rhs)
 		{
-			return this == rhs != false;
+			return this == rhs;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
@@ -812,10 +812,10 @@ namespace Privizo.Interop.ProxyLib
 				if (type == typeof(Bmp))
 				{
 					Bmp p = (Bmp)obj;
-					return this == p != false;
+					return this == p;
 				}
 			}
-			return 0 != 0;
+			return false;
 		}
 	}
 	[Serializable]
@@ -963,7 +963,7 @@ namespace Privizo.Interop.ProxyLib
 		[return: MarshalAs(UnmanagedType.U1)]
 		public bool Equals(DoubleVector2 rhs)
 		{
-			return this == rhs != false;
+			return this == rhs;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
@@ -974,10 +974,10 @@ namespace Privizo.Interop.ProxyLib
 				if (type == typeof(DoubleVector2))
 				{
 					DoubleVector2 p = (DoubleVector2)obj;
-					return this == p != false;
+					return this == p;
 				}
 			}
-			return 0 != 0;
+			return false;
 		}
 		public double this[int index]
 		{
