@@ -36,20 +36,20 @@ namespace Privizo.Interop.ProxyLib
 			this.Vertices = (vertices.Clone() as int[]);
 			if (explicitTriangulation != null)
 			{
-				int num;
+				int triangleCount;
 				// Triangle count depends on the hinge. With a hinge index of 0 or more, one
 				// triangle per vertex is expected. Without one, two fewer than the vertices are
 				// expected. For 5 vertices that is 5 triangles with a hinge and 3 without. A
 				// mismatch throws.
 				if (hingevertex >= 0)
 				{
-					num = vertices.Length;
+					triangleCount = vertices.Length;
 				}
 				else
 				{
-					num = vertices.Length - 2;
+					triangleCount = vertices.Length - 2;
 				}
-				if (explicitTriangulation.Length != num)
+				if (explicitTriangulation.Length != triangleCount)
 				{
 					throw new ArgumentException("invalid number of triangles in explicitTriangulation");
 				}
@@ -138,45 +138,45 @@ namespace Privizo.Interop.ProxyLib
 		{
 			get
 			{
-				int num2;
+				int hingeCount;
 				int[] vertices = this.Vertices;
-				int num;
+				int vertexCount;
 				if (vertices == null)
 				{
-					num = 0;
+					vertexCount = 0;
 				}
 				else
 				{
-					num = vertices.Length;
+					vertexCount = vertices.Length;
 				}
 				if (this.HasHingeVertex)
 				{
-					num2 = 1;
+					hingeCount = 1;
 				}
 				else
 				{
-					num2 = 0;
+					hingeCount = 0;
 				}
 				// Counts every index the polygon carries: three per explicit triangle, plus one
 				// for the hinge, plus the ring vertices. For example, 5 vertices with a hinge and
 				// 5 triangles give 15 + 1 + 5 = 21. A null Vertices array counts as 0.
-				return (!this.HasExplicitTriangulation) ? (num2 + num) : (this.ExplicitTriangulation.Length * 3 + num2 + num);
+				return (!this.HasExplicitTriangulation) ? (hingeCount + vertexCount) : (this.ExplicitTriangulation.Length * 3 + hingeCount + vertexCount);
 			}
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public static bool operator ==(Polygon p1, Polygon p2)
 		{
-			int num = (!p1.isHingeVertexDefined) ? -1 : p1.hingeVertex;
-			int num13;
+			int hinge1 = (!p1.isHingeVertexDefined) ? -1 : p1.hingeVertex;
+			int hinge2;
 			if (p2.isHingeVertexDefined)
 			{
-				num13 = p2.hingeVertex;
+				hinge2 = p2.hingeVertex;
 			}
 			else
 			{
-				num13 = -1;
+				hinge2 = -1;
 			}
-			if (num != num13)
+			if (hinge1 != hinge2)
 			{
 				return false;
 			}
@@ -186,29 +186,29 @@ namespace Privizo.Interop.ProxyLib
 			// The reference check skips the loop when both sides share one array.
 			if (vertices != vertices2)
 			{
-				int num5;
+				int vertexCount1;
 				if (vertices == null)
 				{
-					num5 = 0;
+					vertexCount1 = 0;
 				}
 				else
 				{
-					num5 = vertices.Length;
+					vertexCount1 = vertices.Length;
 				}
-				int num14;
+				int vertexCount2;
 				if (vertices2 == null)
 				{
-					num14 = 0;
+					vertexCount2 = 0;
 				}
 				else
 				{
-					num14 = vertices2.Length;
+					vertexCount2 = vertices2.Length;
 				}
-				if (num5 != num14)
+				if (vertexCount1 != vertexCount2)
 				{
 					return false;
 				}
-				for (int i = 0; i < num5; i++)
+				for (int i = 0; i < vertexCount1; i++)
 				{
 					if (vertices[i] != vertices2[i])
 					{
@@ -220,35 +220,35 @@ namespace Privizo.Interop.ProxyLib
 			Triangle[] explicitTriangulation2 = p2.ExplicitTriangulation;
 			if (explicitTriangulation != explicitTriangulation2)
 			{
-				int num6;
+				int triangleCount1;
 				if (explicitTriangulation == null)
 				{
-					num6 = 0;
+					triangleCount1 = 0;
 				}
 				else
 				{
-					num6 = explicitTriangulation.Length;
+					triangleCount1 = explicitTriangulation.Length;
 				}
-				int num15;
+				int triangleCount2;
 				if (explicitTriangulation2 == null)
 				{
-					num15 = 0;
+					triangleCount2 = 0;
 				}
 				else
 				{
-					num15 = explicitTriangulation2.Length;
+					triangleCount2 = explicitTriangulation2.Length;
 				}
-				if (num6 != num15)
+				if (triangleCount1 != triangleCount2)
 				{
 					return false;
 				}
 				// Triangles are compared pairwise in order, so the same triangles in a different
 				// order are unequal.
-				for (int j = 0; j < num6; j++)
+				for (int j = 0; j < triangleCount1; j++)
 				{
-					Triangle triangle = p2.ExplicitTriangulation[j];
-					Triangle rhs = p1.ExplicitTriangulation[j];
-					if (!(rhs == triangle))
+					Triangle triangle2 = p2.ExplicitTriangulation[j];
+					Triangle triangle1 = p1.ExplicitTriangulation[j];
+					if (!(triangle1 == triangle2))
 					{
 						return false;
 					}
@@ -318,10 +318,10 @@ namespace Privizo.Interop.ProxyLib
 				}
 				if (vertices != null && vertices2 != null)
 				{
-					int num = vertices.Length;
-					if (num == vertices2.Length)
+					int vertexCount = vertices.Length;
+					if (vertexCount == vertices2.Length)
 					{
-						for (int i = 0; i < num; i++)
+						for (int i = 0; i < vertexCount; i++)
 						{
 							if (vertices[i] != vertices2[i])
 							{
@@ -735,9 +735,9 @@ namespace Privizo.Interop.ProxyLib
 		/// </summary>
 		public IntVector2 GetIndex2D(int index1D)
 		{
-			int num;
-			int x = System.Math.DivRem(index1D, this.X, out num);
-			return new IntVector2(num, x);
+			int column;
+			int row = System.Math.DivRem(index1D, this.X, out column);
+			return new IntVector2(column, row);
 		}
 	}
 	public struct Bmp
@@ -877,14 +877,14 @@ namespace Privizo.Interop.ProxyLib
 		}
 		public DoubleVector2 Normalize()
 		{
-			double num = this.Length;
+			double length = this.Length;
 			// A zero length would give an infinite scale, so it throws instead. For example, (3,
 			// 4) has length 5 and normalizes to (0.6, 0.8).
-			if (num <= 0.0)
+			if (length <= 0.0)
 			{
 				throw new System.InvalidOperationException("Cannot normalize a vector with length 0.");
 			}
-			double scale = 1.0 / num;
+			double scale = 1.0 / length;
 			return new DoubleVector2(this.X * scale, this.Y * scale);
 		}
 		public DoubleVector2 Negate()
@@ -918,12 +918,12 @@ namespace Privizo.Interop.ProxyLib
 		[return: MarshalAs(UnmanagedType.U1)]
 		public bool FairlyEqual(DoubleVector2 vectorB, double rEpsilon)
 		{
-			double num = this.X - vectorB.X;
-			double num2 = this.Y - vectorB.Y;
+			double deltaX = this.X - vectorB.X;
+			double deltaY = this.Y - vectorB.Y;
 			// Compares squared distance with squared epsilon, which avoids a square root. The test
 			// is inclusive, so a distance exactly equal to epsilon counts as equal. Because it is
 			// written as a negated "greater than", a NaN distance yields true.
-			return !(num2 * num2 + num * num > rEpsilon * rEpsilon);
+			return !(deltaY * deltaY + deltaX * deltaX > rEpsilon * rEpsilon);
 		}
 		public override System.String ToString()
 		{
