@@ -161,18 +161,13 @@ namespace Privizo.Interop.ProxyLib
 		#region Operators
 		public override Int32 GetHashCode()
 		{
-			Int64 zmX = this.X;
-			Int64 zmY = this.Y;
-			Int64 zmZ = this.Z;
-			Int64 zmT = this.T;
-
 			// X, Z, Y and T are combined in that order with distinct multipliers. Equal vectors
 			// always hash equal because == compares the same four fields.
-			Int32 zr0 = zmX.GetHashCode() * 78145987;
-			Int32 zr1 = zmZ.GetHashCode() * 84991343 + zr0;
-			Int32 zr2 = zmY.GetHashCode() * 81568665 + zr1;
-			Int32 zr3 = zmT.GetHashCode() * 88414021 + zr2;
-			return zr3;
+			Int32 hash = this.X.GetHashCode() * 78145987;
+			hash = this.Z.GetHashCode() * 84991343 + hash;
+			hash = this.Y.GetHashCode() * 81568665 + hash;
+			hash = this.T.GetHashCode() * 88414021 + hash;
+			return hash;
 		}
 
 		/// <summary>
@@ -289,15 +284,14 @@ namespace Privizo.Interop.ProxyLib
 
 		public static LongVector4 operator /(LongVector4 lhs, Int32 rhs)
 		{
-			Int64 zrhs = rhs;
 			LongVector4 result;
 
 			// Integer division truncates toward zero, so -7 / 2 gives -3; a zero divisor throws
 			// DivideByZeroException.
-			result.X = lhs.X / zrhs;
-			result.Y = lhs.Y / zrhs;
-			result.Z = lhs.Z / zrhs;
-			result.T = lhs.T / zrhs;
+			result.X = lhs.X / rhs;
+			result.Y = lhs.Y / rhs;
+			result.Z = lhs.Z / rhs;
+			result.T = lhs.T / rhs;
 
 			return result;
 		}

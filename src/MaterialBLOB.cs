@@ -33,12 +33,11 @@ namespace Privizo.Interop.ProxyLib
 
 		public override Int32 GetHashCode()
 		{
-			Int32 zr0 = this.Width.GetHashCode() * 78145987;
-			// A null BLOB hashes as 0; == and
-			// ToString both accept a null BLOB.
-			Int32 zr1 = (this.BLOB == null ? 0 : this.BLOB.GetHashCode()) * 84991343 + zr0;
-			Int32 zr2 = this.Height.GetHashCode() * 81568665 + zr1;
-			return zr2;
+			Int32 hash = this.Width.GetHashCode() * 78145987;
+			// A null BLOB hashes as 0; == and ToString both accept a null BLOB.
+			hash = (this.BLOB == null ? 0 : this.BLOB.GetHashCode()) * 84991343 + hash;
+			hash = this.Height.GetHashCode() * 81568665 + hash;
+			return hash;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -33,12 +33,12 @@ namespace Privizo.Interop.ProxyLib
 
 		public override Int32 GetHashCode()
 		{
-			// A null Material hashes as zero, since calling GetHashCode on a null
-			// reference throws; ToString prints a null Material as empty text.
-			Int32 zr0 = (this.Material == null ? 0 : this.Material.GetHashCode()) * 78145987;
-			Int32 zr1 = this.Color.GetHashCode() * 84991343 + zr0;
-			Int32 zr2 = this.UV.GetHashCode() * 81568665 + zr1;
-			return zr2;
+			// A null Material hashes as zero, as calling GetHashCode on a null reference would
+			// throw; ToString prints a null Material as empty text.
+			Int32 hash = (this.Material == null ? 0 : this.Material.GetHashCode()) * 78145987;
+			hash = this.Color.GetHashCode() * 84991343 + hash;
+			hash = this.UV.GetHashCode() * 81568665 + hash;
+			return hash;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

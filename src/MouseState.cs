@@ -51,35 +51,23 @@ namespace Privizo.Interop.ProxyLib
 
 		public override Int32 GetHashCode()
 		{
-			// These locals only snapshot the fields; the hash depends on the combining order
-			// below, not on declaration order.
-			float zmWheel = this.Wheel;
-			bool zmLButtonDown = this.LButtonDown;
-			bool zmMButtonDown = this.MButtonDown;
-			bool zmRButtonDown = this.RButtonDown;
-			bool zmLHasButtonBeenDown = this.LHasButtonBeenDown;
-			bool zmMHasButtonBeenDown = this.MHasButtonBeenDown;
-			bool zmRHasButtonBeenDown = this.RHasButtonBeenDown;
-			bool zmCtrlDown = this.CtrlDown;
-			bool zmShiftDown = this.ShiftDown;
-
-			Int32 zr0 = this.Position.GetHashCode() * 78145987;
-			Int32 zr1 = this.LastPosition.GetHashCode() * 84991343 + zr0;
-			Int32 zr2 = this.WindowArea.GetHashCode() * 91836699 + zr1;
-			Int32 zr3 = this.ScreenPosition.GetHashCode() * 81568665 + zr2;
-			Int32 zr4 = this.DragStartPosition.GetHashCode() * 88414021 + zr3;
+			Int32 hash = this.Position.GetHashCode() * 78145987;
+			hash = this.LastPosition.GetHashCode() * 84991343 + hash;
+			hash = this.WindowArea.GetHashCode() * 91836699 + hash;
+			hash = this.ScreenPosition.GetHashCode() * 81568665 + hash;
+			hash = this.DragStartPosition.GetHashCode() * 88414021 + hash;
 			// A bool hashes as 1 for true and 0 for false, so each flag adds its multiplier or
 			// nothing. States that differ only in LButtonDown have hashes that differ by 98682055.
-			Int32 zr5 = zmMButtonDown.GetHashCode() * 102104733 + zr4;
-			Int32 zr6 = zmLHasButtonBeenDown.GetHashCode() * 108950089 + zr5;
-			Int32 zr7 = zmRHasButtonBeenDown.GetHashCode() * 115795445 + zr6;
-			Int32 zr8 = zmShiftDown.GetHashCode() * 122640801 + zr7;
-			Int32 zr9 = zmLButtonDown.GetHashCode() * 98682055 + zr8;
-			Int32 zr10 = zmRButtonDown.GetHashCode() * 105527411 + zr9;
-			Int32 zr11 = zmMHasButtonBeenDown.GetHashCode() * 112372767 + zr10;
-			Int32 zr12 = zmCtrlDown.GetHashCode() * 119218123 + zr11;
-			Int32 zr13 = zmWheel.GetHashCode() * 95259377 + zr12;
-			return zr13;
+			hash = this.MButtonDown.GetHashCode() * 102104733 + hash;
+			hash = this.LHasButtonBeenDown.GetHashCode() * 108950089 + hash;
+			hash = this.RHasButtonBeenDown.GetHashCode() * 115795445 + hash;
+			hash = this.ShiftDown.GetHashCode() * 122640801 + hash;
+			hash = this.LButtonDown.GetHashCode() * 98682055 + hash;
+			hash = this.RButtonDown.GetHashCode() * 105527411 + hash;
+			hash = this.MHasButtonBeenDown.GetHashCode() * 112372767 + hash;
+			hash = this.CtrlDown.GetHashCode() * 119218123 + hash;
+			hash = this.Wheel.GetHashCode() * 95259377 + hash;
+			return hash;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -49,34 +49,21 @@ namespace Privizo.Interop.ProxyLib
 
 		public override Int32 GetHashCode()
 		{
-			Int32 zmMin0 = this.Min0;
-			Int32 zmMin1 = this.Min1;
-			Int32 zmMin2 = this.Min2;
-			Int32 zmMin3 = this.Min3;
-			Int32 zmMin4 = this.Min4;
-			Int32 zmMin5 = this.Min5;
-			Int32 zmMax0 = this.Max0;
-			Int32 zmMax1 = this.Max1;
-			Int32 zmMax2 = this.Max2;
-			Int32 zmMax3 = this.Max3;
-			Int32 zmMax4 = this.Max4;
-			Int32 zmMax5 = this.Max5;
-
 			// An Int32 hashes to itself, so a box with every field zero hashes to 0. One with only
 			// Min0 = 1 hashes to 78145987, and larger products wrap in Int32.
-			Int32 zr0 = zmMax1.GetHashCode() * 102104733;
-			Int32 zr1 = zmMax3.GetHashCode() * 108950089 + zr0;
-			Int32 zr2 = zmMin0.GetHashCode() * 78145987 + zr1;
-			Int32 zr3 = zmMax5.GetHashCode() * 115795445 + zr2;
-			Int32 zr4 = zmMin2.GetHashCode() * 84991343 + zr3;
-			Int32 zr5 = zmMin4.GetHashCode() * 91836699 + zr4;
-			Int32 zr6 = zmMax0.GetHashCode() * 98682055 + zr5;
-			Int32 zr7 = zmMax2.GetHashCode() * 105527411 + zr6;
-			Int32 zr8 = zmMax4.GetHashCode() * 112372767 + zr7;
-			Int32 zr9 = zmMin1.GetHashCode() * 81568665 + zr8;
-			Int32 zr10 = zmMin3.GetHashCode() * 88414021 + zr9;
-			Int32 zr11 = zmMin5.GetHashCode() * 95259377 + zr10;
-			return zr11;
+			Int32 hash = this.Max1.GetHashCode() * 102104733;
+			hash = this.Max3.GetHashCode() * 108950089 + hash;
+			hash = this.Min0.GetHashCode() * 78145987 + hash;
+			hash = this.Max5.GetHashCode() * 115795445 + hash;
+			hash = this.Min2.GetHashCode() * 84991343 + hash;
+			hash = this.Min4.GetHashCode() * 91836699 + hash;
+			hash = this.Max0.GetHashCode() * 98682055 + hash;
+			hash = this.Max2.GetHashCode() * 105527411 + hash;
+			hash = this.Max4.GetHashCode() * 112372767 + hash;
+			hash = this.Min1.GetHashCode() * 81568665 + hash;
+			hash = this.Min3.GetHashCode() * 88414021 + hash;
+			hash = this.Min5.GetHashCode() * 95259377 + hash;
+			return hash;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -37,22 +37,15 @@ namespace Privizo.Interop.ProxyLib
 
 		public override Int32 GetHashCode()
 		{
-			float zmPos0 = this.Pos0;
-			float zmPos1 = this.Pos1;
-			float zmPos2 = this.Pos2;
-			float zmPos3 = this.Pos3;
-			float zmPos4 = this.Pos4;
-			float zmPos5 = this.Pos5;
-
 			// Terms are combined as Pos0, Pos2, Pos4, then Pos1, Pos3, Pos5. Reordering them
 			// changes hash values but not equality.
-			Int32 zr0 = zmPos0.GetHashCode() * 78145987;
-			Int32 zr1 = zmPos2.GetHashCode() * 84991343 + zr0;
-			Int32 zr2 = zmPos4.GetHashCode() * 91836699 + zr1;
-			Int32 zr3 = zmPos1.GetHashCode() * 81568665 + zr2;
-			Int32 zr4 = zmPos3.GetHashCode() * 88414021 + zr3;
-			Int32 zr5 = zmPos5.GetHashCode() * 95259377 + zr4;
-			return zr5;
+			Int32 hash = this.Pos0.GetHashCode() * 78145987;
+			hash = this.Pos2.GetHashCode() * 84991343 + hash;
+			hash = this.Pos4.GetHashCode() * 91836699 + hash;
+			hash = this.Pos1.GetHashCode() * 81568665 + hash;
+			hash = this.Pos3.GetHashCode() * 88414021 + hash;
+			hash = this.Pos5.GetHashCode() * 95259377 + hash;
+			return hash;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

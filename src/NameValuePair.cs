@@ -54,38 +54,28 @@ namespace Privizo.Interop.ProxyLib
 
 		public override Int32 GetHashCode()
 		{
-			bool zmBitmapsAvailable = this.BitmapsAvailable;
-			bool zmRenderAsWideButtons = this.RenderAsWideButtons;
-			Int32 zmEnumValueActive = this.EnumValueActive;
-			bool zmAnyChildren = this.AnyChildren;
-			Int32 zmNameValuePairParentThisRL = this.NameValuePairParentThisRL;
-			bool zmEnabled = this.Enabled;
-			bool zmAnyValue = this.AnyValue;
-			bool zmSetUsingCustomEvent = this.SetUsingCustomEvent;
-			Int32 zmSortPriority = this.SortPriority;
-
 			// A null string field or IProxyObject field hashes as 0, matching == and ToString,
 			// which accept nulls.
-			Int32 zr0 = this.Target.GetHashCode() * 122640801;
-			Int32 zr1 = (this.ToolTip == null ? 0 : this.ToolTip.GetHashCode()) * 102104733 + zr0;
-			Int32 zr2 = (this.LinkObjThread == null ? 0 : this.LinkObjThread.GetHashCode()) * 115795445 + zr1;
-			Int32 zr3 = (this.VisibleName == null ? 0 : this.VisibleName.GetHashCode()) * 91836699 + zr2;
-			Int32 zr4 = (this.VisibleValue == null ? 0 : this.VisibleValue.GetHashCode()) * 98682055 + zr3;
-			Int32 zr5 = (this.RLContext == null ? 0 : this.RLContext.GetHashCode()) * 112372767 + zr4;
-			Int32 zr6 = (this.LinkObj == null ? 0 : this.LinkObj.GetHashCode()) * 119218123 + zr5;
-			Int32 zr7 = (this.InternalValue == null ? 0 : this.InternalValue.GetHashCode()) * 95259377 + zr6;
+			Int32 hash = this.Target.GetHashCode() * 122640801;
+			hash = (this.ToolTip == null ? 0 : this.ToolTip.GetHashCode()) * 102104733 + hash;
+			hash = (this.LinkObjThread == null ? 0 : this.LinkObjThread.GetHashCode()) * 115795445 + hash;
+			hash = (this.VisibleName == null ? 0 : this.VisibleName.GetHashCode()) * 91836699 + hash;
+			hash = (this.VisibleValue == null ? 0 : this.VisibleValue.GetHashCode()) * 98682055 + hash;
+			hash = (this.RLContext == null ? 0 : this.RLContext.GetHashCode()) * 112372767 + hash;
+			hash = (this.LinkObj == null ? 0 : this.LinkObj.GetHashCode()) * 119218123 + hash;
+			hash = (this.InternalValue == null ? 0 : this.InternalValue.GetHashCode()) * 95259377 + hash;
 			// The remaining terms mix bool and Int32 fields. An Int32 hashes to its own value, so
 			// SortPriority = 2 adds 2 * 143176869 = 286353738, and larger products wrap in Int32.
-			Int32 zr8 = zmAnyChildren.GetHashCode() * 108950089 + zr7;
-			Int32 zr9 = zmSetUsingCustomEvent.GetHashCode() * 139754191 + zr8;
-			Int32 zr10 = zmRenderAsWideButtons.GetHashCode() * 84991343 + zr9;
-			Int32 zr11 = zmNameValuePairParentThisRL.GetHashCode() * 129486157 + zr10;
-			Int32 zr12 = zmAnyValue.GetHashCode() * 136331513 + zr11;
-			Int32 zr13 = zmSortPriority.GetHashCode() * 143176869 + zr12;
-			Int32 zr14 = zmBitmapsAvailable.GetHashCode() * 81568665 + zr13;
-			Int32 zr15 = zmEnumValueActive.GetHashCode() * 88414021 + zr14;
-			Int32 zr16 = zmEnabled.GetHashCode() * 132908835 + zr15;
-			return zr16;
+			hash = this.AnyChildren.GetHashCode() * 108950089 + hash;
+			hash = this.SetUsingCustomEvent.GetHashCode() * 139754191 + hash;
+			hash = this.RenderAsWideButtons.GetHashCode() * 84991343 + hash;
+			hash = this.NameValuePairParentThisRL.GetHashCode() * 129486157 + hash;
+			hash = this.AnyValue.GetHashCode() * 136331513 + hash;
+			hash = this.SortPriority.GetHashCode() * 143176869 + hash;
+			hash = this.BitmapsAvailable.GetHashCode() * 81568665 + hash;
+			hash = this.EnumValueActive.GetHashCode() * 88414021 + hash;
+			hash = this.Enabled.GetHashCode() * 132908835 + hash;
+			return hash;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
