@@ -409,15 +409,12 @@ namespace Privizo.Interop.ProxyLib
 		}
 		public override int GetHashCode()
 		{
-			float rhs = this.Position;
-			float rhs2 = this.AlphaDown;
-			float rhs3 = this.AlphaUp;
 			// Each field hash is multiplied by a different constant before summing, so swapping
 			// AlphaDown and AlphaUp changes the hash. Overflow wraps in an unchecked context.
-			int rhs4 = this.InterpolationMode.GetHashCode() * 88414021;
-			int rhs5 = rhs.GetHashCode() * 78145987 + rhs4;
-			int rhs6 = rhs3.GetHashCode() * 84991343 + rhs5;
-			return rhs2.GetHashCode() * 81568665 + rhs6;
+			int hash = this.InterpolationMode.GetHashCode() * 88414021;
+			hash = this.Position.GetHashCode() * 78145987 + hash;
+			hash = this.AlphaUp.GetHashCode() * 84991343 + hash;
+			return this.AlphaDown.GetHashCode() * 81568665 + hash;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public static bool operator ==(AlphaHandle lhs, AlphaHandle rhs)
@@ -482,8 +479,8 @@ namespace Privizo.Interop.ProxyLib
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int rhs = (this.BLOB == null ? 0 : this.BLOB.GetHashCode()) * 78145987;
-			return (this.String == null ? 0 : this.String.GetHashCode()) * 81568665 + rhs;
+			int hash = (this.BLOB == null ? 0 : this.BLOB.GetHashCode()) * 78145987;
+			return (this.String == null ? 0 : this.String.GetHashCode()) * 81568665 + hash;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public static bool operator ==(BLOBListItem lhs, BLOBListItem rhs)
@@ -552,9 +549,9 @@ namespace Privizo.Interop.ProxyLib
 			{
 				// The coordinates are widened to double before squaring, so this does not wrap the
 				// way int arithmetic would.
-				double rhs = (double)this.Y;
-				double rhs2 = (double)this.X;
-				return System.Math.Sqrt(rhs2 * rhs2 + rhs * rhs);
+				double y = this.Y;
+				double x = this.X;
+				return System.Math.Sqrt(x * x + y * y);
 			}
 		}
 		public double Theta
@@ -606,10 +603,8 @@ namespace Privizo.Interop.ProxyLib
 		}
 		public override int GetHashCode()
 		{
-			int rhs = this.X;
-			int rhs2 = this.Y;
-			int rhs3 = rhs.GetHashCode() * 78145987;
-			return rhs2.GetHashCode() * 81568665 + rhs3;
+			int hash = this.X.GetHashCode() * 78145987;
+			return this.Y.GetHashCode() * 81568665 + hash;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public static bool operator ==(IntVector2 lhs, IntVector2 rhs)
@@ -772,11 +767,10 @@ namespace Privizo.Interop.ProxyLib
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int pitch = this.Pitch;
-			int rhs = (this.BmpObj == null ? 0 : this.BmpObj.GetHashCode()) * 78145987;
-			int rhs2 = (this.BLOB == null ? 0 : this.BLOB.GetHashCode()) * 81568665 + rhs;
-			int rhs3 = this.Size.GetHashCode() * 84991343 + rhs2;
-			return pitch.GetHashCode() * 88414021 + rhs3;
+			int hash = (this.BmpObj == null ? 0 : this.BmpObj.GetHashCode()) * 78145987;
+			hash = (this.BLOB == null ? 0 : this.BLOB.GetHashCode()) * 81568665 + hash;
+			hash = this.Size.GetHashCode() * 84991343 + hash;
+			return this.Pitch.GetHashCode() * 88414021 + hash;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public static bool operator ==(Bmp lhs, Bmp rhs)
@@ -861,9 +855,7 @@ namespace Privizo.Interop.ProxyLib
 		{
 			get
 			{
-				double rhs = this.Y;
-				double rhs2 = this.X;
-				return System.Math.Sqrt(rhs2 * rhs2 + rhs * rhs);
+				return System.Math.Sqrt(this.X * this.X + this.Y * this.Y);
 			}
 		}
 		public double Theta
@@ -935,10 +927,8 @@ namespace Privizo.Interop.ProxyLib
 		}
 		public override int GetHashCode()
 		{
-			double rhs = this.X;
-			double rhs2 = this.Y;
-			int rhs3 = rhs.GetHashCode() * 78145987;
-			return rhs2.GetHashCode() * 81568665 + rhs3;
+			int hash = this.X.GetHashCode() * 78145987;
+			return this.Y.GetHashCode() * 81568665 + hash;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public static bool operator ==(DoubleVector2 lhs, DoubleVector2 rhs)
