@@ -62,7 +62,7 @@ namespace Privizo.Interop.ProxyLib {
       float position = (float)this.Position;
       // The enum is hashed through a boxed Enum. Each field has a distinct multiplier, so swapping
       // RGBColorDown and RGBColorUp changes the hash.
-      int modeHash = ((Enum) this.InterpolationMode).GetHashCode ();
+      int modeHash = this.InterpolationMode.GetHashCode ();
       int upHash = this.RGBColorUp.GetHashCode ();
       int downHash = this.RGBColorDown.GetHashCode ();
       hash = position.GetHashCode () * 78145987;

@@ -66,8 +66,8 @@ namespace Privizo.Interop.ProxyLib {
       int stringHash = (this.StringValue == null) ? 0 : this.StringValue.GetHashCode ();
       int referenceHash = (this.WeakReferenceValue == null) ? 0 : this.WeakReferenceValue.GetHashCode ();
       int rectangleHash = this.FloatRectangleValue.GetHashCode ();
-      int enumHash = ((Enum) this.EnumValue).GetHashCode ();
-      int flagsHash = ((Enum) this.Flags).GetHashCode ();
+      int enumHash = this.EnumValue.GetHashCode ();
+      int flagsHash = this.Flags.GetHashCode ();
       // long.GetHashCode folds the upper and lower 32 bits together. Each of the six fields has
       // its own multiplier, and overflow wraps.
       hash = longValue.GetHashCode () * 81568665;

@@ -135,47 +135,47 @@ namespace Privizo.Interop.ProxyLib
 				// declaration order. A field added to == should get a term and a fresh multiplier
 				// here, so the hash covers the same fields as the equality test.
 				return
-					((object)ApplySceneScaleToSceneRadius).GetHashCode() * 84991343 +
-					((object)LineWeight).GetHashCode() * 91836699 +
-					((object)OutlineWeight).GetHashCode() * 95259377 +
-					((object)InnerRadius).GetHashCode() * 102104733 +
-					((object)OuterRadius).GetHashCode() * 105527411 +
-					((object)PathLogTextureDiscrete).GetHashCode() * 177403649 +
-					((object)CloseEndPoints).GetHashCode() * 184249005 +
-					((object)LogAtMidPoint).GetHashCode() * 201362395 +
-					((object)InterpolateRadiusPowFactor).GetHashCode() * 204785073 +
-					((object)InterpolateColorPowFactor).GetHashCode() * 208207751 +
-					((System.Enum)InterpolateColorMode).GetHashCode() * 197939717 +
-					((System.Enum)ValueClippingRadiusMode).GetHashCode() * 211630429 +
-					((System.Enum)PathLogRadiusCoordinateSystem).GetHashCode() * 81568665 +
-					((System.Enum)LineStyle).GetHashCode() * 88414021 +
-					((System.Enum)InterpolateRadiusMode).GetHashCode() * 194517039 +
-					((System.Enum)ValueClippingColorMode).GetHashCode() * 215053107 +
-					((System.Enum)PathLogRenderMode).GetHashCode() * 78145987 +
-					(PathLogMDPropertyRadius == null ? 0 : ((object)PathLogMDPropertyRadius).GetHashCode()) * 139754191 +
-					(PathLogMDPropertyVectorX == null ? 0 : ((object)PathLogMDPropertyVectorX).GetHashCode()) * 153444903 +
-					(PathLogMDPropertyFilter == null ? 0 : ((object)PathLogMDPropertyFilter).GetHashCode()) * 146599547 +
-					(PathLogMDPropertyVectorY == null ? 0 : ((object)PathLogMDPropertyVectorY).GetHashCode()) * 160290259 +
-					(TransferFunction == null ? 0 : ((object)TransferFunction).GetHashCode()) * 191094361 +
-					(PathLogValuePropertyColor == null ? 0 : ((object)PathLogValuePropertyColor).GetHashCode()) * 136331513 +
-					(PathLogMDPropertyVectorZ == null ? 0 : ((object)PathLogMDPropertyVectorZ).GetHashCode()) * 167135615 +
-					(PathLogValuePropertyRadius == null ? 0 : ((object)PathLogValuePropertyRadius).GetHashCode()) * 143176869 +
-					(PathLogTexture == null ? 0 : ((object)PathLogTexture).GetHashCode()) * 173980971 +
-					(PathLogValuePropertyFilter == null ? 0 : ((object)PathLogValuePropertyFilter).GetHashCode()) * 150022225 +
-					(PathLogValuePropertyVectorX == null ? 0 : ((object)PathLogValuePropertyVectorX).GetHashCode()) * 156867581 +
-					(PathLogValuePropertyVectorZ == null ? 0 : ((object)PathLogValuePropertyVectorZ).GetHashCode()) * 170558293 +
-					(PathLogValuePropertyVectorY == null ? 0 : ((object)PathLogValuePropertyVectorY).GetHashCode()) * 163712937 +
-					(PathLogMDPropertyColor == null ? 0 : ((object)PathLogMDPropertyColor).GetHashCode()) * 132908835 +
-					((object)InnerRadiusRange).GetHashCode() * 108950089 +
-					((object)RadiusPropertyValueRange).GetHashCode() * 115795445 +
-					((object)OutlineRGBAColor).GetHashCode() * 122640801 +
-					((object)NoValueRGBAColor).GetHashCode() * 129486157 +
-					((object)Interval).GetHashCode() * 98682055 +
-					((object)PathLogTextureMDRange).GetHashCode() * 180826327 +
-					((object)OverrideDiscNormal).GetHashCode() * 187671683 +
-					((object)OuterRadiusRange).GetHashCode() * 112372767 +
-					((object)RGBAColor).GetHashCode() * 119218123 +
-					((object)BackgroundRGBAColor).GetHashCode() * 126063479;
+					ApplySceneScaleToSceneRadius.GetHashCode() * 84991343 +
+					LineWeight.GetHashCode() * 91836699 +
+					OutlineWeight.GetHashCode() * 95259377 +
+					InnerRadius.GetHashCode() * 102104733 +
+					OuterRadius.GetHashCode() * 105527411 +
+					PathLogTextureDiscrete.GetHashCode() * 177403649 +
+					CloseEndPoints.GetHashCode() * 184249005 +
+					LogAtMidPoint.GetHashCode() * 201362395 +
+					InterpolateRadiusPowFactor.GetHashCode() * 204785073 +
+					InterpolateColorPowFactor.GetHashCode() * 208207751 +
+					InterpolateColorMode.GetHashCode() * 197939717 +
+					ValueClippingRadiusMode.GetHashCode() * 211630429 +
+					PathLogRadiusCoordinateSystem.GetHashCode() * 81568665 +
+					LineStyle.GetHashCode() * 88414021 +
+					InterpolateRadiusMode.GetHashCode() * 194517039 +
+					ValueClippingColorMode.GetHashCode() * 215053107 +
+					PathLogRenderMode.GetHashCode() * 78145987 +
+					(PathLogMDPropertyRadius == null ? 0 : PathLogMDPropertyRadius.GetHashCode()) * 139754191 +
+					(PathLogMDPropertyVectorX == null ? 0 : PathLogMDPropertyVectorX.GetHashCode()) * 153444903 +
+					(PathLogMDPropertyFilter == null ? 0 : PathLogMDPropertyFilter.GetHashCode()) * 146599547 +
+					(PathLogMDPropertyVectorY == null ? 0 : PathLogMDPropertyVectorY.GetHashCode()) * 160290259 +
+					(TransferFunction == null ? 0 : TransferFunction.GetHashCode()) * 191094361 +
+					(PathLogValuePropertyColor == null ? 0 : PathLogValuePropertyColor.GetHashCode()) * 136331513 +
+					(PathLogMDPropertyVectorZ == null ? 0 : PathLogMDPropertyVectorZ.GetHashCode()) * 167135615 +
+					(PathLogValuePropertyRadius == null ? 0 : PathLogValuePropertyRadius.GetHashCode()) * 143176869 +
+					(PathLogTexture == null ? 0 : PathLogTexture.GetHashCode()) * 173980971 +
+					(PathLogValuePropertyFilter == null ? 0 : PathLogValuePropertyFilter.GetHashCode()) * 150022225 +
+					(PathLogValuePropertyVectorX == null ? 0 : PathLogValuePropertyVectorX.GetHashCode()) * 156867581 +
+					(PathLogValuePropertyVectorZ == null ? 0 : PathLogValuePropertyVectorZ.GetHashCode()) * 170558293 +
+					(PathLogValuePropertyVectorY == null ? 0 : PathLogValuePropertyVectorY.GetHashCode()) * 163712937 +
+					(PathLogMDPropertyColor == null ? 0 : PathLogMDPropertyColor.GetHashCode()) * 132908835 +
+					InnerRadiusRange.GetHashCode() * 108950089 +
+					RadiusPropertyValueRange.GetHashCode() * 115795445 +
+					OutlineRGBAColor.GetHashCode() * 122640801 +
+					NoValueRGBAColor.GetHashCode() * 129486157 +
+					Interval.GetHashCode() * 98682055 +
+					PathLogTextureMDRange.GetHashCode() * 180826327 +
+					OverrideDiscNormal.GetHashCode() * 187671683 +
+					OuterRadiusRange.GetHashCode() * 112372767 +
+					RGBAColor.GetHashCode() * 119218123 +
+					BackgroundRGBAColor.GetHashCode() * 126063479;
 			}
 		}
 
