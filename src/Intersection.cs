@@ -144,32 +144,12 @@ namespace Privizo.Interop.ProxyLib {
     // override object.GetHashCode
     public override int GetHashCode() {
       unchecked {
-        // These locals are plain copies, so the result is the same as hashing the fields directly.
         // Unchecked addition is commutative, so the order of terms does not matter; only each
         // field's multiplier does.
-        Single lastAlphaHitChange = this.LastAlphaHitChange;
-        int lod = this.LOD;
-        int point = this.Point;
-        int line = this.Line;
-        int polyline = this.Polyline;
-        int triangle = this.Triangle;
-        int polygon = this.Polygon;
-        int shapeSpline = this.ShapeSpline;
-        int gisPolygon = this.GisPolygon;
-        int tetrahedron = this.Tetrahedron;
-        int polyhedron = this.Polyhedron;
-        int shapeCellConnection = this.ShapeCellConnection;
-        int vertex = this.Vertex;
-        int atomicElement = this.AtomicElement;
-        bool frontfaceHit = this.FrontfaceHit;
-        Double primitiveValue = this.PrimitiveValue;
-        Double vertexValue = this.VertexValue;
-        bool shapePathLogMDDefined = this.ShapePathLogMDDefined;
-        Double pathLogMD = this.PathLogMD;
         // A null ObjectHit or ViewInstanceHit hashes as 0, as equality accepts null.
         // Int32 hashes to its own value and products wrap. For example, Triangle 2 adds 2 *
         // 122640801 = 245281602, while Point 20 adds 2247455340, which wraps to -2047511956.
-        return this.IntersectionType.GetHashCode() * 84991343 + (this.ObjectHit == null ? 0 : this.ObjectHit.GetHashCode()) * 88414021 + (this.ViewInstanceHit == null ? 0 : this.ViewInstanceHit.GetHashCode()) * 95259377 + this.GlobalPositionBeforeUnwrap.GetHashCode() * 177403649 + this.AccumulatedRGBAColor.GetHashCode() * 102104733 + this.RayGlobalStartPosition.GetHashCode() * 78145987 + this.LocalPosition.GetHashCode() * 184249005 + this.LocalNormal.GetHashCode() * 191094361 + this.HitRGBAColor.GetHashCode() * 98682055 + this.GlobalNormal.GetHashCode() * 180826327 + this.LogicalGlobalPosition.GetHashCode() * 173980971 + this.LogicalLocalPosition.GetHashCode() * 187671683 + this.RayGlobalEndPosition.GetHashCode() * 81568665 + this.GlobalPosition.GetHashCode() * 170558293 + lod.GetHashCode() * 108950089 + polyhedron.GetHashCode() * 139754191 + frontfaceHit.GetHashCode() * 153444903 + vertex.GetHashCode() * 146599547 + line.GetHashCode() * 115795445 + triangle.GetHashCode() * 122640801 + vertexValue.GetHashCode() * 160290259 + shapeSpline.GetHashCode() * 129486157 + tetrahedron.GetHashCode() * 136331513 + pathLogMD.GetHashCode() * 167135615 + lastAlphaHitChange.GetHashCode() * 105527411 + shapeCellConnection.GetHashCode() * 143176869 + point.GetHashCode() * 112372767 + atomicElement.GetHashCode() * 150022225 + polyline.GetHashCode() * 119218123 + polygon.GetHashCode() * 126063479 + primitiveValue.GetHashCode() * 156867581 + shapePathLogMDDefined.GetHashCode() * 163712937 + gisPolygon.GetHashCode() * 132908835;
+        return this.IntersectionType.GetHashCode() * 84991343 + (this.ObjectHit == null ? 0 : this.ObjectHit.GetHashCode()) * 88414021 + (this.ViewInstanceHit == null ? 0 : this.ViewInstanceHit.GetHashCode()) * 95259377 + this.GlobalPositionBeforeUnwrap.GetHashCode() * 177403649 + this.AccumulatedRGBAColor.GetHashCode() * 102104733 + this.RayGlobalStartPosition.GetHashCode() * 78145987 + this.LocalPosition.GetHashCode() * 184249005 + this.LocalNormal.GetHashCode() * 191094361 + this.HitRGBAColor.GetHashCode() * 98682055 + this.GlobalNormal.GetHashCode() * 180826327 + this.LogicalGlobalPosition.GetHashCode() * 173980971 + this.LogicalLocalPosition.GetHashCode() * 187671683 + this.RayGlobalEndPosition.GetHashCode() * 81568665 + this.GlobalPosition.GetHashCode() * 170558293 + this.LOD.GetHashCode() * 108950089 + this.Polyhedron.GetHashCode() * 139754191 + this.FrontfaceHit.GetHashCode() * 153444903 + this.Vertex.GetHashCode() * 146599547 + this.Line.GetHashCode() * 115795445 + this.Triangle.GetHashCode() * 122640801 + this.VertexValue.GetHashCode() * 160290259 + this.ShapeSpline.GetHashCode() * 129486157 + this.Tetrahedron.GetHashCode() * 136331513 + this.PathLogMD.GetHashCode() * 167135615 + this.LastAlphaHitChange.GetHashCode() * 105527411 + this.ShapeCellConnection.GetHashCode() * 143176869 + this.Point.GetHashCode() * 112372767 + this.AtomicElement.GetHashCode() * 150022225 + this.Polyline.GetHashCode() * 119218123 + this.Polygon.GetHashCode() * 126063479 + this.PrimitiveValue.GetHashCode() * 156867581 + this.ShapePathLogMDDefined.GetHashCode() * 163712937 + this.GisPolygon.GetHashCode() * 132908835;
       }
     }
 
