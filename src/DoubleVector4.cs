@@ -66,13 +66,13 @@ namespace Privizo.Interop.ProxyLib
 			if (length <= 0.0)
 				throw new System.InvalidOperationException("Cannot normalize a vector with length 0.");
 
-			double num = 1.0 / length;
+			double scale = 1.0 / length;
 
 			DoubleVector4 normalized;
-			normalized.X = this.X * num;
-			normalized.Y = this.Y * num;
-			normalized.Z = this.Z * num;
-			normalized.T = this.T * num;
+			normalized.X = this.X * scale;
+			normalized.Y = this.Y * scale;
+			normalized.Z = this.Z * scale;
+			normalized.T = this.T * scale;
 			return normalized;
 		}
 

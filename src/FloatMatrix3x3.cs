@@ -65,16 +65,10 @@ namespace Privizo.Interop.ProxyLib {
         /// double and rounded to float once. Example: vecin (1, 0, 0) returns row X.
         /// </summary>
         public FloatVector3 MultiplyWithMatrix(FloatVector3 vecin) {
-            float num3 = default(float);
-            float num2 = default(float);
-            float num1 = default(float);
             FloatVector3 result = default(FloatVector3);
-            num1 = vecin.Y;
-            num2 = vecin.X;
-            num3 = vecin.Z;
-            result.X = (float)((double)X.X * num2 + (double)Y.X * num1 + (double)Z.X * num3);
-            result.Y = (float)((double)X.Y * num2 + (double)Y.Y * num1 + (double)Z.Y * num3);
-            result.Z = (float)((double)X.Z * num2 + (double)Y.Z * num1 + (double)Z.Z * num3);
+            result.X = (float)((double)X.X * vecin.X + (double)Y.X * vecin.Y + (double)Z.X * vecin.Z);
+            result.Y = (float)((double)X.Y * vecin.X + (double)Y.Y * vecin.Y + (double)Z.Y * vecin.Z);
+            result.Z = (float)((double)X.Z * vecin.X + (double)Y.Z * vecin.Y + (double)Z.Z * vecin.Z);
             return result;
         }
 
@@ -83,18 +77,7 @@ namespace Privizo.Interop.ProxyLib {
         /// identity gives 1, and swapping two rows flips the sign.
         /// </summary>
         public double Determinant() {
-            float num5 = default(float);
-            float num4 = default(float);
-            float num3 = default(float);
-            float num2 = default(float);
-            float num1 = default(float);
-            num5 = Z.Z;
-            num4 = Y.Y;
-            num3 = Y.Z;
-            num2 = Z.Y;
-            num1 = Y.X;
-            float num = Z.X;
-            return (double)X.X * ((double)num4 * (double)num5 - (double)num2 * (double)num3) - (double)X.Y * ((double)num1 * (double)num5 - (double)num * (double)num3) + (double)X.Z * ((double)num1 * (double)num2 - (double)num * (double)num4);
+            return (double)X.X * ((double)Y.Y * Z.Z - (double)Z.Y * Y.Z) - (double)X.Y * ((double)Y.X * Z.Z - (double)Z.X * Y.Z) + (double)X.Z * ((double)Y.X * Z.Y - (double)Z.X * Y.Y);
         }
 
         /// <summary>

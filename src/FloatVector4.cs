@@ -130,29 +130,11 @@ namespace Privizo.Interop.ProxyLib {
         /// and 1 gives vectorB. Factor is not clamped, so values outside [0, 1] extrapolate.
         /// </summary>
         public FloatVector4 Interpolate(FloatVector4 vectorB, float factor) {
-            float rScale = default(float);
-            float num4 = default(float);
-            float num3 = default(float);
-            float num2 = default(float);
-            float num1 = default(float);
-            float num = default(float);
             FloatVector4 vectorResult = default(FloatVector4);
-            num2 = X;
-            num1 = vectorB.X;
-            rScale = factor;
-            vectorResult.X = (float)(((double)num1 - num2) * rScale + num2);
-            num = Y;
-            num4 = vectorB.Y;
-            rScale = factor;
-            vectorResult.Y = (float)(((double)num4 - num) * rScale + num);
-            num3 = Z;
-            num2 = vectorB.Z;
-            rScale = factor;
-            vectorResult.Z = (float)(((double)num2 - num3) * rScale + num3);
-            num1 = T;
-            num = vectorB.T;
-            rScale = factor;
-            vectorResult.T = (float)(((double)num - num1) * rScale + num1);
+            vectorResult.X = (float)(((double)vectorB.X - X) * factor + X);
+            vectorResult.Y = (float)(((double)vectorB.Y - Y) * factor + Y);
+            vectorResult.Z = (float)(((double)vectorB.Z - Z) * factor + Z);
+            vectorResult.T = (float)(((double)vectorB.T - T) * factor + T);
             return vectorResult;
         }
         /// <summary>
@@ -168,17 +150,12 @@ namespace Privizo.Interop.ProxyLib {
         /// </summary>
         [return : MarshalAs(UnmanagedType.U1)]
         public bool FairlyEqual(FloatVector4 vectorB, double rEpsilon) {
-            double num4 = default(double);
-            double num3 = default(double);
-            double num2 = default(double);
-            double num1 = default(double);
-            double num = default(double);
-            num1 = (double)X - vectorB.X;
-            num = (double)Y - vectorB.Y;
-            num4 = (double)Z - vectorB.Z;
-            num3 = (double)T - vectorB.T;
-            num2 = num * num + num1 * num1 + num4 * num4 + num3 * num3;
-            if (num2 > rEpsilon * rEpsilon) return false;
+            double deltaX = (double)X - vectorB.X;
+            double deltaY = (double)Y - vectorB.Y;
+            double deltaZ = (double)Z - vectorB.Z;
+            double deltaT = (double)T - vectorB.T;
+            double distanceSquared = deltaY * deltaY + deltaX * deltaX + deltaZ * deltaZ + deltaT * deltaT;
+            if (distanceSquared > rEpsilon * rEpsilon) return false;
             return true;
         }
         /// <summary>

@@ -205,57 +205,31 @@ namespace Privizo.Interop.ProxyLib
         /// </summary>
         /// <returns></returns>
         public override int GetHashCode() {
-            // The locals only rename fields, and their numbering does not follow field order. num
-            // is StartPos0; num12 down to num8 are StartPos1..5; num7 down to num2 are EndPos0..5;
-            // num13..num18 are OuterVoxelRadius0..5; num19 is InnerRadiusFactor, num20 is Value
-            // and flag is Box.
-            var b3dStruct = this;
-            var num = b3dStruct.StartPos0;
-            var num12 = b3dStruct.StartPos1;
-            var num11 = b3dStruct.StartPos2;
-            var num10 = b3dStruct.StartPos3;
-            var num9 = b3dStruct.StartPos4;
-            var num8 = b3dStruct.StartPos5;
-            var num7 = b3dStruct.EndPos0;
-            var num6 = b3dStruct.EndPos1;
-            var num5 = b3dStruct.EndPos2;
-            var num4 = b3dStruct.EndPos3;
-            var num3 = b3dStruct.EndPos4;
-            var num2 = b3dStruct.EndPos5;
-            var num13 = b3dStruct.OuterVoxelRadius0;
-            var num14 = b3dStruct.OuterVoxelRadius1;
-            var num15 = b3dStruct.OuterVoxelRadius2;
-            var num16 = b3dStruct.OuterVoxelRadius3;
-            var num17 = b3dStruct.OuterVoxelRadius4;
-            var num18 = b3dStruct.OuterVoxelRadius5;
-            var num19 = b3dStruct.InnerRadiusFactor;
-            var num20 = b3dStruct.Value;
-            var flag = b3dStruct.Box;
             // The first product is uint times int, which promotes to long, and the cast keeps the
             // low 32 bits. The later int products wrap in an unchecked context. Each field has its
             // own weight, and the order of the lines does not matter because the terms are only
             // summed.
-            var hash3dStruct = (int)(102104733U * num6.GetHashCode());
-            hash3dStruct = 108950089 * num4.GetHashCode() + hash3dStruct;
-            hash3dStruct = 139754191 * num19.GetHashCode() + hash3dStruct;
-            hash3dStruct = 78145987 * num.GetHashCode() + hash3dStruct;
-            hash3dStruct = 146599547 * flag.GetHashCode() + hash3dStruct;
-            hash3dStruct = 115795445 * num2.GetHashCode() + hash3dStruct;
-            hash3dStruct = 122640801 * num14.GetHashCode() + hash3dStruct;
-            hash3dStruct = 84991343 * num11.GetHashCode() + hash3dStruct;
-            hash3dStruct = 91836699 * num9.GetHashCode() + hash3dStruct;
-            hash3dStruct = 129486157 * num16.GetHashCode() + hash3dStruct;
-            hash3dStruct = 136331513 * num18.GetHashCode() + hash3dStruct;
-            hash3dStruct = 98682055 * num7.GetHashCode() + hash3dStruct;
-            hash3dStruct = 105527411 * num5.GetHashCode() + hash3dStruct;
-            hash3dStruct = 143176869 * num20.GetHashCode() + hash3dStruct;
-            hash3dStruct = 112372767 * num3.GetHashCode() + hash3dStruct;
-            hash3dStruct = 81568665 * num12.GetHashCode() + hash3dStruct;
-            hash3dStruct = 119218123 * num13.GetHashCode() + hash3dStruct;
-            hash3dStruct = 126063479 * num15.GetHashCode() + hash3dStruct;
-            hash3dStruct = 88414021 * num10.GetHashCode() + hash3dStruct;
-            hash3dStruct = 95259377 * num8.GetHashCode() + hash3dStruct;
-            hash3dStruct = 132908835 * num17.GetHashCode() + hash3dStruct;
+            var hash3dStruct = (int)(102104733U * this.EndPos1.GetHashCode());
+            hash3dStruct = 108950089 * this.EndPos3.GetHashCode() + hash3dStruct;
+            hash3dStruct = 139754191 * this.InnerRadiusFactor.GetHashCode() + hash3dStruct;
+            hash3dStruct = 78145987 * this.StartPos0.GetHashCode() + hash3dStruct;
+            hash3dStruct = 146599547 * this.Box.GetHashCode() + hash3dStruct;
+            hash3dStruct = 115795445 * this.EndPos5.GetHashCode() + hash3dStruct;
+            hash3dStruct = 122640801 * this.OuterVoxelRadius1.GetHashCode() + hash3dStruct;
+            hash3dStruct = 84991343 * this.StartPos2.GetHashCode() + hash3dStruct;
+            hash3dStruct = 91836699 * this.StartPos4.GetHashCode() + hash3dStruct;
+            hash3dStruct = 129486157 * this.OuterVoxelRadius3.GetHashCode() + hash3dStruct;
+            hash3dStruct = 136331513 * this.OuterVoxelRadius5.GetHashCode() + hash3dStruct;
+            hash3dStruct = 98682055 * this.EndPos0.GetHashCode() + hash3dStruct;
+            hash3dStruct = 105527411 * this.EndPos2.GetHashCode() + hash3dStruct;
+            hash3dStruct = 143176869 * this.Value.GetHashCode() + hash3dStruct;
+            hash3dStruct = 112372767 * this.EndPos4.GetHashCode() + hash3dStruct;
+            hash3dStruct = 81568665 * this.StartPos1.GetHashCode() + hash3dStruct;
+            hash3dStruct = 119218123 * this.OuterVoxelRadius0.GetHashCode() + hash3dStruct;
+            hash3dStruct = 126063479 * this.OuterVoxelRadius2.GetHashCode() + hash3dStruct;
+            hash3dStruct = 88414021 * this.StartPos3.GetHashCode() + hash3dStruct;
+            hash3dStruct = 95259377 * this.StartPos5.GetHashCode() + hash3dStruct;
+            hash3dStruct = 132908835 * this.OuterVoxelRadius4.GetHashCode() + hash3dStruct;
             return hash3dStruct;
         }
 

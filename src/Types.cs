@@ -136,8 +136,8 @@ namespace Privizo.Interop.ProxyLib
             // byte.GetHashCode returns the byte value, so this is a weighted sum of the
             // components. The int products can exceed int.MaxValue; in an unchecked context they
             // wrap. Only the rule that equal vectors give equal hashes matters here.
-            int num = 78145987 * X.GetHashCode();
-            return 81568665 * Y.GetHashCode() + num;
+            int hash = 78145987 * X.GetHashCode();
+            return 81568665 * Y.GetHashCode() + hash;
         }
 
         /// <summary>
@@ -152,8 +152,7 @@ namespace Privizo.Interop.ProxyLib
             // Equality is exact per component. The U1 return attribute only makes the bool marshal
             // as a single byte when called across the native boundary; it does not change managed
             // behaviour.
-            var num = lhs.X == rhs.X && lhs.Y == rhs.Y;
-            return num;
+            return lhs.X == rhs.X && lhs.Y == rhs.Y;
         }
 
         /// <summary>
