@@ -5,7 +5,7 @@ using Xunit;
 namespace Privizo.Interop.ProxyLib.Tests
 {
     /// <summary>
-    /// Job 4: colours. HSV triples are (hue 0..359, saturation 0..255, value 0..255).
+    /// Colours. HSV triples are (hue 0..359, saturation 0..255, value 0..255).
     /// </summary>
     public class ColorTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 namespace Privizo.Interop.ProxyLib.Tests
 {
     /// <summary>
-    /// Job 10: the setting enums, whose numbers cross the interop boundary.
+    /// The setting enums, whose numbers cross the interop boundary.
     /// </summary>
     public class EnumTests
     {

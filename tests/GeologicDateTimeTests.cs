@@ -5,7 +5,7 @@ using Xunit;
 namespace Privizo.Interop.ProxyLib.Tests
 {
     /// <summary>
-    /// Job 5: geologic dates.
+    /// Geologic dates.
     /// </summary>
     public class GeologicDateTimeTests
     {

@@ -4,7 +4,7 @@ using Xunit;
 namespace Privizo.Interop.ProxyLib.Tests
 {
     /// <summary>
-    /// Job 6: geologic time spans, counted in centiseconds.
+    /// Geologic time spans, counted in centiseconds.
     /// </summary>
     public class GeologicTimeSpanTests
     {

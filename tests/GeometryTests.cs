@@ -4,7 +4,7 @@ using Xunit;
 namespace Privizo.Interop.ProxyLib.Tests
 {
     /// <summary>
-    /// Job 7: geometry and topology records.
+    /// Geometry and topology records.
     /// </summary>
     public class GeometryTests
     {

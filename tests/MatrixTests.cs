@@ -4,7 +4,7 @@ using Xunit;
 namespace Privizo.Interop.ProxyLib.Tests
 {
     /// <summary>
-    /// Job 2: matrix algebra.
+    /// Matrix algebra.
     /// </summary>
     public class MatrixTests
     {

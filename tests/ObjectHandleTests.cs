@@ -4,7 +4,7 @@ using Xunit;
 namespace Privizo.Interop.ProxyLib.Tests
 {
     /// <summary>
-    /// Job 8: object handles from proxy objects or ids.
+    /// Object handles from proxy objects or ids.
     /// </summary>
     public class ObjectHandleTests
     {

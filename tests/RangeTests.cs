@@ -4,7 +4,7 @@ using Xunit;
 namespace Privizo.Interop.ProxyLib.Tests
 {
     /// <summary>
-    /// Job 3: ranges and rectangles.
+    /// Ranges and rectangles.
     /// </summary>
     public class RangeTests
     {

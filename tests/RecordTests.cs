@@ -6,7 +6,7 @@ using Xunit;
 namespace Privizo.Interop.ProxyLib.Tests
 {
     /// <summary>
-    /// Job 9: the exchange records and their value semantics.
+    /// The exchange records and their value semantics.
     /// </summary>
     public class RecordTests
     {

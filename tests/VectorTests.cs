@@ -7,7 +7,7 @@ using Xunit;
 namespace Privizo.Interop.ProxyLib.Tests
 {
     /// <summary>
-    /// Job 1: vector arithmetic for every element type.
+    /// Vector arithmetic for every element type.
     /// </summary>
     public class VectorTests
     {
