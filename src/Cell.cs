@@ -120,24 +120,15 @@ namespace Privizo.Interop.ProxyLib
     }
 
     /// <summary>
-    /// Returns a hash code for this instance, based on the contents of the faces.
+    /// Returns a hash code for this instance, based on the contents of the faces, as
+    /// <see cref="IntArray"/> hashes them.
     /// </summary>
     /// <returns>
     /// A hash code for this instance.
     /// </returns>
     public override int GetHashCode()
     {
-      int hash = 17;
-
-      if (this.Faces != null)
-      {
-        foreach (int face in this.Faces)
-        {
-          hash = unchecked((hash * 31) + face);
-        }
-      }
-
-      return hash;
+      return new IntArray(this.Faces).GetHashCode();
     }
   }
 }

@@ -360,16 +360,10 @@ namespace Privizo.Interop.ProxyLib
 		}
 		public override int GetHashCode()
 		{
-			// Hashes the contents of Vertices, not the array reference, matching operator ==.
+			// Hashes the contents of Vertices, as IntArray does, not the array reference, matching
+			// operator ==.
 			int hash = this.IsClosed.GetHashCode() * 78145987 + (this.Label == null ? 0 : this.Label.GetHashCode());
-			if (this.Vertices != null)
-			{
-				foreach (int vertex in this.Vertices)
-				{
-					hash = unchecked(hash * 31 + vertex);
-				}
-			}
-			return hash;
+			return new IntArray(this.Vertices).GetHashCode() * 81568665 + hash;
 		}
 	}
 	[Serializable]
