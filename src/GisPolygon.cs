@@ -270,14 +270,7 @@ namespace Privizo.Interop.ProxyLib
         foreach (GisPolygonOuterRing ring in this.OuterRings)
         {
           hash = unchecked((hash * 31) + ring.ContourPolyline);
-
-          if (ring.InnerRingContourPolylines != null)
-          {
-            foreach (int inner in ring.InnerRingContourPolylines)
-            {
-              hash = unchecked((hash * 31) + inner);
-            }
-          }
+          hash = unchecked((hash * 31) + new IntArray(ring.InnerRingContourPolylines).GetHashCode());
         }
       }
 
